@@ -22,7 +22,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
         /// 画面初期化处理
         /// </summary>
         public F_PAM_0502()
-            : this(Constant.FormMode.Insert, 0)
+            : this(Constant.FormMode.Add, 0)
         {
         }
 
@@ -109,7 +109,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
                 {
                     return;
                 }
-                if (_editStatus == Constant.FormMode.Insert)
+                if (_editStatus == Constant.FormMode.Add)
                 {
                     AdminEXAEntity entity = SetStaffRecordEntity();
                     ServiceResultEntity result = this.DoAsync<ServiceResultEntity>(() =>
@@ -171,7 +171,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
         private void SetFromTitleInfo()
         {
             // 判断窗体模式
-            if (_editStatus == Constant.FormMode.Insert)
+            if (_editStatus == Constant.FormMode.Add)
             {
                 this.Text = FormTitles.F_PAM_0502_ADD;
                 dkUserName.Enabled = true;

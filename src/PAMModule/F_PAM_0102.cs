@@ -185,7 +185,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             try
             {
                 //画面跳转设置
-                F_PAM_0103 FormEdit = new F_PAM_0103(Constant.FormMode.NEW, 0);
+                F_PAM_0103 FormEdit = new F_PAM_0103(Constant.FormMode.Add, 0);
                 DialogResult result = FormEdit.ShowDialog();
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
@@ -217,7 +217,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     // the new-mode dialog is given.
                     int PayPlanID = Convert.ToInt32(dr.Cells["PayPlanID"].Value);
                     //画面跳转设置
-                    F_PAM_0103 FormEdit = new F_PAM_0103(Constant.FormMode.MODIFY,PayPlanID);
+                    F_PAM_0103 FormEdit = new F_PAM_0103(Constant.FormMode.Edit,PayPlanID);
                     DialogResult result = FormEdit.ShowDialog();
                     if (result == System.Windows.Forms.DialogResult.OK)
                     {

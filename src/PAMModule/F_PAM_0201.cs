@@ -170,7 +170,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         {
             try
             {
-                F_PAM_0203 popup = new F_PAM_0203(Constant.FormMode.New, 0);
+                F_PAM_0203 popup = new F_PAM_0203(Constant.FormMode.Add, 0);
                
                 DialogResult result = popup.ShowDialog();
                 if (result == DialogResult.OK)
@@ -199,7 +199,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     int payPlanID = Convert.ToInt32(row.Cells["PayPlanID"].Value);
 
 
-                    F_PAM_0103 popup = new F_PAM_0103(Constant.FormMode.Update,payPlanID);
+                    F_PAM_0103 popup = new F_PAM_0103(Constant.FormMode.Edit,payPlanID);
 
                     DialogResult result = popup.ShowDialog();
                     if (result == DialogResult.OK)

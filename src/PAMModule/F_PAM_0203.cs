@@ -7,7 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.IBOSS.PRD.Basics.BaseControls;
 using Brisalin.IBOSS.PRD.Basics.BaseResources;
-using Brisalin.IBOSS.PRD.Basics.BaseResources.Constant;
+using static Brisalin.IBOSS.PRD.Basics.BaseResources.Constant;
 using Brisalin.IBOSS.PRD.Client.CommonModule;
 using Brisalin.IBOSS.PRD.Client.Controls;
 using Brisalin.IBOSS.PRD.WCF.Proxys;
@@ -54,11 +54,11 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             InitializeComponent();
             _formType = formType;
             _entityId = entityId;
-            if (_formType == FormMode.ADD)
+            if (_formType == FormMode.Add)
             {
                 this.Text = FormTitles.F_PAM_0203_ADD;
             }
-            else if (_formType == FormMode.EDIT)
+            else if (_formType == FormMode.Edit)
             {
                 this.Text = FormTitles.F_PAM_0203_EDIT;
             }
@@ -82,14 +82,14 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             {
                 dgvPayPlan.AutoGenerateColumns = false;
                 dgvGoods.AutoGenerateColumns = false;
-                if (_formType == FormMode.EDIT)
+                if (_formType == FormMode.Edit)
                 {
                     // In edit mode the product links are loaded first, then the category grid is
                     // bound to the single edited category.
                     BindJobsData();
                     BindData();
                 }
-                else if (_formType == FormMode.ADD)
+                else if (_formType == FormMode.Add)
                 {
                     // Empty strings are passed as both filters. The result becomes the shared
                     // store of every link.
@@ -367,7 +367,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 DataSet dsWagsType = DoAsync(() => PAMModuleProxy.Service.GetAllWagesType()) as DataSet;
                 if (dsWagsType != null && dsWagsType.Tables[0].Rows.Count > 0)
                 {
-                    if (_formType == FormMode.EDIT)
+                    if (_formType == FormMode.Edit)
                     {
                         // In edit mode only the category being edited is listed. In add mode only
                         // categories with valueflag=1 are offered.

@@ -5,9 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.IBOSS.PRD.Basics.BaseControls;
 using Brisalin.IBOSS.PRD.Basics.BaseResources;
-using Brisalin.IBOSS.PRD.Basics.BaseResources.Constant;
+using static Brisalin.IBOSS.PRD.Basics.BaseResources.Constant;
 using Brisalin.IBOSS.PRD.Client.Controls;
-using Brisalin.IBOSS.PRD.Client.Controls.ExpressionEditor;
 using Brisalin.IBOSS.PRD.Client.Controls.SearchTextBox;
 using Brisalin.IBOSS.PRD.Client.CommonModule;
 using Brisalin.IBOSS.PRD.WCF.DataModels.PAMModule;
@@ -139,11 +138,11 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
 
             _PieceTacticsID = entityId;
 
-            if (this._formType == FormMode.ADD)
+            if (this._formType == FormMode.Add)
             {
                 this.Text = FormTitles.F_PAM_0302_ADD;
             }
-            else if (this._formType == FormMode.EDIT)
+            else if (this._formType == FormMode.Edit)
             {
                 this.Text = FormTitles.F_PAM_0302_EDIT;
             }
@@ -183,7 +182,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     this.cmbPayPlan.ValueMember = "PayPlanID";
                 }
 
-                if (_formType == FormMode.EDIT)
+                if (_formType == FormMode.Edit)
                 {
                     //工价分类绑定
                     DataSet dts = (DataSet)this.DoAsync(new BaseAsyncMethod(() => { return PAMModuleProxy.Service.GetAllWagesType(); }));
@@ -200,7 +199,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
 
                     BindData();
                 }
-                else if (_formType == FormMode.ADD)
+                else if (_formType == FormMode.Add)
                 {
                     //工价分类绑定
                     DataSet dtss = (DataSet)this.DoAsync(new BaseAsyncMethod(() => { return PAMModuleProxy.Service.GetAllWagesType(); }));

@@ -4,9 +4,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
     using Brisalin.IBOSS.PRD.Basics.BaseControls;
     using Brisalin.IBOSS.PRD.Basics.BaseResources;
     using Brisalin.IBOSS.PRD.WCF.DataModels.PAMModule;
-    using Brisalin.IBOSS.PRD.WCF.DataModels.SystemModule;
     using Brisalin.IBOSS.PRD.WCF.Proxys;
-    using Brisalin.IBOSS.PRD.WCF.Proxys.PAMModuleProxy;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

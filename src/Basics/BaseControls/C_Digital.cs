@@ -1,0 +1,160 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace Brisalin.IBOSS.PRD.Basics.BaseControls
+{
+    /// <summary>
+    /// 数值输入规则：Number.X 为整数位数，Number.Y 为小数位数，值在 MinValue..MaxValue 之间
+    /// </summary>
+    internal static class DigitalRule
+    {
+        /// <summary>
+        /// 输入过程中的文字是否可以接受（允许只输入了符号或小数点的中间状态）
+        /// </summary>
+        internal static bool IsAcceptable(string text, Point number, decimal minValue, decimal maxValue, bool complete)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return true;
+            }
+            string body = text;
+            if (body.StartsWith("-"))
+            {
+                if (minValue >= 0)
+                {
+                    return false;
+                }
+                body = body.Substring(1);
+            }
+            string[] parts = body.Split('.');
+            if (parts.Length > 2 || parts[0].Length > number.X || (parts.Length == 2 && parts[1].Length > number.Y)
+                || (parts.Length == 2 && number.Y == 0))
+            {
+                return false;
+            }
+            foreach (char c in parts[0] + (parts.Length == 2 ? parts[1] : string.Empty))
+            {
+                if (!char.IsDigit(c))
+                {
+                    return false;
+                }
+            }
+            decimal value;
+            if (!decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
+            {
+                return !complete && (body.Length == 0 || body == ".");
+            }
+            return value <= maxValue && (value >= minValue || (!complete && value >= 0 && minValue > 0));
+        }
+    }
+
+    /// <summary>
+    /// 数值文本框
+    /// </summary>
+    public class C_TXT_Digital : C_TextBox
+    {
+        private string _lastValidText = string.Empty;
+
+        public decimal MaxValue { get; set; } = decimal.MaxValue;
+        public decimal MinValue { get; set; } = decimal.MinValue;
+        public Point Number { get; set; } = new Point(18, 2);
+
+        /// <summary>
+        /// 文本对应的数值，空或不能转换时为 null
+        /// </summary>
+        public decimal? DataValue
+        {
+            get
+            {
+                decimal value;
+                if (decimal.TryParse(Text, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
+                {
+                    return value;
+                }
+                return null;
+            }
+            set
+            {
+                Text = value.HasValue ? value.Value.ToString("F" + Number.Y, CultureInfo.InvariantCulture) : string.Empty;
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!DigitalRule.IsAcceptable(Text, Number, MinValue, MaxValue, false))
+            {
+                Text = _lastValidText;
+                SelectionStart = Text.Length;
+                return;
+            }
+            _lastValidText = Text;
+            base.OnTextChanged(e);
+        }
+
+        protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
+        {
+            if (!DigitalRule.IsAcceptable(Text, Number, MinValue, MaxValue, true))
+            {
+                Text = string.Empty;
+            }
+            base.OnValidating(e);
+        }
+    }
+
+    /// <summary>
+    /// 数值输入列
+    /// </summary>
+    public class C_DGV_Column_Digital : DataGridViewTextBoxColumn
+    {
+        public decimal MaxValue { get; set; } = decimal.MaxValue;
+        public decimal MinValue { get; set; } = decimal.MinValue;
+        public Point Number { get; set; } = new Point(18, 2);
+
+        protected override void OnDataGridViewChanged()
+        {
+            base.OnDataGridViewChanged();
+            if (DataGridView != null)
+            {
+                DataGridView.CellParsing -= DataGridView_CellParsing;
+                DataGridView.CellParsing += DataGridView_CellParsing;
+            }
+        }
+
+        /// <summary>
+        /// 不符合规则的输入不被接受，单元格保留原值
+        /// </summary>
+        private void DataGridView_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        {
+            DataGridView grid = (DataGridView)sender;
+            if (e.ColumnIndex != Index || grid.Columns[e.ColumnIndex] != this)
+            {
+                return;
+            }
+            string text = Convert.ToString(e.Value).Trim();
+            if (text.Length == 0)
+            {
+                e.Value = DBNull.Value;
+                e.ParsingApplied = true;
+            }
+            else if (DigitalRule.IsAcceptable(text, Number, MinValue, MaxValue, true))
+            {
+                e.Value = decimal.Parse(text, NumberStyles.Number, CultureInfo.InvariantCulture);
+                e.ParsingApplied = true;
+            }
+            else
+            {
+                e.Value = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value ?? DBNull.Value;
+                e.ParsingApplied = true;
+            }
+        }
+    }
+
+    /// <summary>
+    /// 下拉列表列（DataSource / DisplayMember / ValueMember 绑定）
+    /// </summary>
+    public class C_DGV_Column_ListBoxComboBox : DataGridViewComboBoxColumn
+    {
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Brisalin.IBOSS.PRD.Basics.BaseControls;
+using Brisalin.IBOSS.PRD.Client.DataModels;
+using Brisalin.IBOSS.PRD.WCF.Proxys;
+
+namespace Brisalin.IBOSS.PRD.Client.Controls
+{
+    /// <summary>
+    /// 员工检索框：只读文本框显示所选员工，按钮或回车打开选择画面
+    /// </summary>
+    public class dkStaffSearchBox : UserControl
+    {
+        private int? _userID;
+        private string _userCode;
+        private string _userName;
+        private C_TextBox txtUser;
+        private C_Button btnSearch;
+
+        public dkStaffSearchBox()
+        {
+            this.txtUser = new C_TextBox();
+            this.btnSearch = new C_Button();
+            this.txtUser.Dock = DockStyle.Fill;
+            this.txtUser.Name = "txtUser";
+            this.txtUser.ReadOnly = true;
+            this.txtUser.KeyDown += new KeyEventHandler(this.txtUser_KeyDown);
+            this.btnSearch.Dock = DockStyle.Right;
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Text = "...";
+            this.btnSearch.Width = 24;
+            this.btnSearch.Click += new EventHandler(this.btnSearch_Click);
+            this.Controls.Add(this.txtUser);
+            this.Controls.Add(this.btnSearch);
+            this.Size = new Size(200, 21);
+        }
+
+        /// <summary>
+        /// 候选员工（未设置时从服务取得全部员工）
+        /// </summary>
+        public DataTable DataSource { get; set; }
+
+        /// <summary>
+        /// 候选员工的过滤条件（DataTable 过滤表达式）
+        /// </summary>
+        public string WhereCondition { get; set; }
+
+        public int? UserID
+        {
+            get { return _userID; }
+            set { _userID = value; }
+        }
+
+        public string UserCode
+        {
+            get { return _userCode; }
+            set { _userCode = value; ShowUser(); }
+        }
+
+        public string UserName
+        {
+            get { return _userName; }
+            set { _userName = value; ShowUser(); }
+        }
+
+        /// <summary>
+        /// 所选员工的数据行
+        /// </summary>
+        public DataRow UserRow { get; set; }
+
+        /// <summary>
+        /// 所选员工
+        /// </summary>
+        public DKStaffEntity StaffEntity { get; set; }
+
+        public byte PurviewType { get; set; }
+        public Color TxtUserBackColor { get; set; }
+        public bool IsMustInput { get; set; }
+
+        private void ShowUser()
+        {
+            txtUser.Text = ((_userCode ?? string.Empty) + " " + (_userName ?? string.Empty)).Trim();
+        }
+
+        private void txtUser_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                btnSearch_Click(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// 打开选择画面，选择后设置所选员工
+        /// </summary>
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            DataTable staff = DataSource ?? CommonModuleProxy.Service.GetAllStaff().Tables[0];
+            DataView view = new DataView(staff, WhereCondition ?? string.Empty, null, DataViewRowState.CurrentRows);
+            using (dkSearchForm form = new dkSearchForm("员工", view.ToTable(), "StaffCode", "StaffName", false, null, "StaffID"))
+            {
+                if (form.ShowDialog(this) != DialogResult.OK || form.ChosenRows.Count == 0)
+                {
+                    return;
+                }
+                DataRow row = form.ChosenRows[0];
+                UserRow = row;
+                UserID = Convert.ToInt32(row["StaffID"]);
+                UserCode = row["StaffCode"].ToString();
+                UserName = row["StaffName"].ToString();
+                StaffEntity = new DKStaffEntity
+                {
+                    StaffID = UserID.Value,
+                    StaffCode = UserCode,
+                    StaffName = UserName,
+                    StaffStatus = Convert.ToInt32(row["StaffStatus"]),
+                    ValueFlag = Convert.ToInt32(row["ValueFlag"]) == 1
+                };
+            }
+        }
+    }
+}
