@@ -244,22 +244,6 @@ namespace Brisalin.IBOSS.PRD.Tests
         }
 
         /// <summary>
-        /// 在表格末尾加一行（Mono 的表格在用户于新行输入后提交时出错，测试改由数据表加行，与表格提交新行的结果相同），返回行号
-        /// </summary>
-        public static int AddRow(DataGridView grid, params object[] columnValues)
-        {
-            System.Data.DataTable table = (System.Data.DataTable)grid.DataSource;
-            System.Data.DataRow row = table.NewRow();
-            for (int i = 0; i < columnValues.Length; i += 2)
-            {
-                row[(string)columnValues[i]] = columnValues[i + 1];
-            }
-            table.Rows.Add(row);
-            Application.DoEvents();
-            return grid.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Index;
-        }
-
-        /// <summary>
         /// 像用户一样选中一行并按 Delete 删除
         /// </summary>
         public static void DeleteRow(DataGridView grid, int row)

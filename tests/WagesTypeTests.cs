@@ -31,7 +31,7 @@ namespace Brisalin.IBOSS.PRD.Tests
 
                 Ui.Type(grid, 1, "WagesTypeName", "平盘类");
                 grid.Rows[2].Cells["ValueFlag"].Value = "0";
-                Ui.Type(grid, Ui.AddRow(grid, "ValueFlag", "1"), "WagesTypeName", "杯盖类");
+                Ui.Type(grid, grid.NewRowIndex, "WagesTypeName", "杯盖类");
                 Ui.Select(grid, 0);
                 Assert.True(Ui.Get<C_Button>(form, "btnSave").Enabled);
                 Ui.Click(form, "btnSave");

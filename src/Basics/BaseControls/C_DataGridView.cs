@@ -60,6 +60,21 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
         public string ViewRowFilter { get; set; }
 
         /// <summary>
+        /// 进入新行时在数据源中加一行并填入默认值。
+        /// Mono 的表格在此先移除新行占位再加行，而当前单元格仍在占位上时移除会出错，所以绑定数据源时不经过它
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (DataSource == null || CurrentCell == null)
+            {
+                base.OnUserAddedRow(e);
+                return;
+            }
+            BindingContext[DataSource, DataMember].AddNew();
+            OnDefaultValuesNeeded(new DataGridViewRowEventArgs(Rows[CurrentCell.RowIndex]));
+        }
+
+        /// <summary>
         /// 设为 true 时按单元格是否可输入着色：可输入为输入色，只读为 CellBackColorReadOnly；
         /// 设为 false 时全部为 CellBackColorNochanged
         /// </summary>
