@@ -250,8 +250,8 @@ namespace Brisalin.IBOSS.PRD.Tests
         {
             Select(grid, row);
             grid.Rows[row].Selected = true;
-            grid.GetType().GetMethod("ProcessDeleteKey", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { Keys.Delete });
+            grid.GetType().GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
             Application.DoEvents();
         }
 

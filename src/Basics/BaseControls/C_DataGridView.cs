@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -72,6 +73,45 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
             }
             BindingContext[DataSource, DataMember].AddNew();
             OnDefaultValuesNeeded(new DataGridViewRowEventArgs(Rows[CurrentCell.RowIndex]));
+        }
+
+        /// <summary>
+        /// Delete 键删除选中行：每行先发出 UserDeletingRow（可取消），删除后发出 UserDeletedRow
+        /// （Mono 的表格删除时不发出这两个事件）
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Delete || !AllowUserToDeleteRows || IsCurrentCellInEditMode)
+            {
+                return base.ProcessDataGridViewKey(e);
+            }
+            List<DataGridViewRow> rows = new List<DataGridViewRow>();
+            foreach (DataGridViewRow row in SelectedRows)
+            {
+                if (!row.IsNewRow)
+                {
+                    rows.Add(row);
+                }
+            }
+            foreach (DataGridViewRow row in rows)
+            {
+                DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(row);
+                OnUserDeletingRow(args);
+                if (args.Cancel)
+                {
+                    continue;
+                }
+                if (DataSource != null)
+                {
+                    BindingContext[DataSource, DataMember].RemoveAt(row.Index);
+                }
+                else
+                {
+                    Rows.Remove(row);
+                }
+                OnUserDeletedRow(new DataGridViewRowEventArgs(row));
+            }
+            return true;
         }
 
         /// <summary>
