@@ -1,0 +1,113 @@
+using System.Linq;
+using Brisalin.IBOSS.PRD.Basics.BaseControls;
+using Brisalin.IBOSS.PRD.Basics.BaseResources;
+using Brisalin.IBOSS.PRD.Client.Controls;
+using Brisalin.IBOSS.PRD.Client.Controls.SearchTextBox;
+using Brisalin.IBOSS.PRD.Client.PAMModule;
+using Xunit;
+
+namespace Brisalin.IBOSS.PRD.Tests
+{
+    /// <summary>
+    /// J7：计件工资策略的新建与编辑
+    /// </summary>
+    public class StrategyTests
+    {
+        /// <summary>
+        /// 在工序选择画面勾选指定的工序并确定
+        /// </summary>
+        private static void PickProcedures(dkProcedureSearchBox box, params string[] names)
+        {
+            Ui.When<dkSearchForm>(picker =>
+            {
+                C_DataGridView list = Ui.Get<C_DataGridView>(picker, "dgvList");
+                Assert.DoesNotContain("旧工序", Ui.Column(list, "ProcedureName"));
+                foreach (System.Windows.Forms.DataGridViewRow row in list.Rows)
+                {
+                    row.Cells["Selected"].Value = names.Contains((string)row.Cells["ProcedureName"].Value);
+                }
+                Ui.Click(picker, "btnOK");
+            });
+            Ui.Click(box, "btnSearch");
+        }
+
+        [Fact]
+        public void NewStrategyIsSavedFoundAndReopened()
+        {
+            Ui.Run(main =>
+            {
+                Ui.Menu(main, FormTitles.F_PAM_0301);
+                F_PAM_0301 list = Ui.Open<F_PAM_0301>();
+                Ui.When<F_PAM_0302>(dialog =>
+                {
+                    Ui.Get<C_TextBox>(dialog, "txtPayPlanName").Text = "烧成计件策略";
+                    Ui.Get<C_ComboBox>(dialog, "cmbPayPlan").SelectedValue = 2;
+                    PickProcedures(Ui.Get<dkProcedureSearchBox>(dialog, "dkPieceProcedure"), "成型", "修坯");
+                    PickProcedures(Ui.Get<dkProcedureSearchBox>(dialog, "dkQualityBaseProcedure"), "施釉");
+                    Assert.Equal("成型,修坯", Ui.Get<dkProcedureSearchBox>(dialog, "dkPieceProcedure").Text);
+
+                    C_DataGridView wages = Ui.Get<C_DataGridView>(dialog, "dgvWages");
+                    C_DataGridView quality = Ui.Get<C_DataGridView>(dialog, "dgvQualityWages");
+                    Ui.Select(wages, 0);
+                    Ui.Type(wages, 0, "DamageSubsidyRate", "1.5");
+                    Ui.Type(wages, 0, "StandardWages", "2");
+                    Assert.Equal(3m, System.Convert.ToDecimal(wages.Rows[0].Cells["DamageSubsidy"].Value));
+                    Assert.Equal(2m, System.Convert.ToDecimal(wages.Rows[0].Cells["RepairSubsidy"].Value));
+                    Ui.Type(quality, quality.NewRowIndex, "QualityRate", "90");
+                    Ui.Type(quality, 0, "Balance", "0.5");
+                    Assert.Equal(2.5m, System.Convert.ToDecimal(quality.Rows[0].Cells["QualityWages"].Value));
+                    Ui.Select(quality, quality.NewRowIndex);
+                    Ui.Click(dialog, "btnSave");
+                });
+                Ui.Click(list, "tsbtnAdd");
+                Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, FormTitles.F_PAM_0302_ADD, "保存") }, Ui.Messages);
+
+                C_DataGridView grid = Ui.Get<C_DataGridView>(list, "dgvJobsPayPlan");
+                Assert.Equal(new[] { "成型计件策略", "烧成计件策略" }, Ui.Column(grid, "PieceTacticsName"));
+                Assert.Equal("成型,修坯", grid.Rows[1].Cells["PieceProcedure"].Value);
+                Assert.Equal("施釉", grid.Rows[1].Cells["QualityBaseProcedure"].Value);
+
+                Ui.Select(grid, 1);
+                Ui.When<F_PAM_0302>(dialog =>
+                {
+                    Assert.Equal(FormTitles.F_PAM_0302_EDIT, dialog.Text);
+                    Assert.Equal("烧成计件策略", Ui.Get<C_TextBox>(dialog, "txtPayPlanName").Text);
+                    Assert.Equal("成型,修坯", Ui.Get<dkProcedureSearchBox>(dialog, "dkPieceProcedure").Text);
+                    Assert.Equal("1,2", Ui.Get<dkProcedureSearchBox>(dialog, "dkPieceProcedure").ProcedureIDS);
+                    C_DataGridView wages = Ui.Get<C_DataGridView>(dialog, "dgvWages");
+                    Assert.Equal(2m, System.Convert.ToDecimal(wages.Rows[0].Cells["StandardWages"].Value));
+                    Assert.Equal(3m, System.Convert.ToDecimal(wages.Rows[0].Cells["DamageSubsidy"].Value));
+                    C_DataGridView quality = Ui.Get<C_DataGridView>(dialog, "dgvQualityWages");
+                    Assert.Equal(90m, System.Convert.ToDecimal(quality.Rows[0].Cells["QualityRate"].Value));
+                    Assert.Equal(0.5m, System.Convert.ToDecimal(quality.Rows[0].Cells["Balance"].Value));
+                    dialog.Close();
+                });
+                Ui.Click(list, "tsbtnEdit");
+            });
+        }
+
+        [Fact]
+        public void PayPlanOfAnotherStrategyAndEmptyProcedureAreRefused()
+        {
+            Ui.Run(main =>
+            {
+                Ui.Menu(main, FormTitles.F_PAM_0301);
+                Ui.When<F_PAM_0302>(dialog =>
+                {
+                    Ui.Get<C_TextBox>(dialog, "txtPayPlanName").Text = "第二策略";
+                    Ui.Get<C_ComboBox>(dialog, "cmbPayPlan").SelectedValue = 1;
+                    Ui.Click(dialog, "btnSave");
+                    PickProcedures(Ui.Get<dkProcedureSearchBox>(dialog, "dkPieceProcedure"), "烧成");
+                    PickProcedures(Ui.Get<dkProcedureSearchBox>(dialog, "dkQualityBaseProcedure"), "烧成");
+                    Ui.Click(dialog, "btnSave");
+                    PickProcedures(Ui.Get<dkProcedureSearchBox>(dialog, "dkPieceProcedure"));
+                    Assert.Null(Ui.Get<dkProcedureSearchBox>(dialog, "dkPieceProcedure").ProcedureIDS);
+                    Ui.Click(dialog, "btnSave");
+                    dialog.Close();
+                });
+                Ui.Click(Ui.Open<F_PAM_0301>(), "tsbtnAdd");
+                Assert.Equal(new[] { "计件工序不能为空", "工资方案【成型工资方案】已属于计件工资策略【成型计件策略】，不能再被选择。", "计件工序不能为空" }, Ui.Messages);
+            });
+        }
+    }
+}
