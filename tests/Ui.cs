@@ -22,6 +22,7 @@ namespace Brisalin.IBOSS.PRD.Tests
         private static readonly Queue<DialogResult> _answers = new Queue<DialogResult>();
         private static readonly List<KeyValuePair<Type, Action<Form>>> _scripts = new List<KeyValuePair<Type, Action<Form>>>();
         private static readonly HashSet<Form> _seen = new HashSet<Form>();
+        private static readonly HashSet<Form> _shown = new HashSet<Form>();
         private static readonly Dictionary<Form, DateTime> _unexpected = new Dictionary<Form, DateTime>();
         private static readonly Type _messageBoxType = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm");
         private static Thread _thread;
@@ -66,6 +67,10 @@ namespace Brisalin.IBOSS.PRD.Tests
                         {
                             Answer(DialogResult.No, DialogResult.No);
                             form.Close();
+                        }
+                        // 画面中不释放的对话框在这里释放，免得终结器在别的线程上释放
+                        foreach (Form form in _shown.Concat(new[] { main }))
+                        {
                             form.Dispose();
                         }
                         Application.DoEvents();
@@ -98,6 +103,7 @@ namespace Brisalin.IBOSS.PRD.Tests
             _answers.Clear();
             _scripts.Clear();
             _seen.Clear();
+            _shown.Clear();
             _unexpected.Clear();
             _scriptError = null;
             if (_timer == null)
@@ -131,6 +137,7 @@ namespace Brisalin.IBOSS.PRD.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
+                _shown.Add(form);
                 if (!form.Visible || form.IsDisposed || _seen.Contains(form))
                 {
                     continue;
