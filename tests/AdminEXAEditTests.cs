@@ -57,7 +57,11 @@ namespace Brisalin.IBOSS.PRD.Tests
                     Assert.Equal(FormTitles.F_PAM_0502_ADD, dialog.Text);
                     Ui.Click(dialog, "btnSave");
                     PickStaff(Ui.Get<dkStaffSearchBox>(dialog, "dkUserName"), "王");
-                    Ui.Get<C_TXT_Digital>(dialog, "txtRAPAmount").Text = "150";
+                    C_TXT_Digital amount = Ui.Get<C_TXT_Digital>(dialog, "txtRAPAmount");
+                    amount.Text = "12a";
+                    amount.Text = "1234567";
+                    Assert.Equal("", amount.Text);
+                    amount.Text = "150";
                     Ui.Get<C_ComboBox>(dialog, "comAdministrationType").SelectedValue = 2;
                     Ui.Get<C_TextBox>(dialog, "txtRemarks").Text = "新增奖励";
                     Ui.Click(dialog, "btnSave");

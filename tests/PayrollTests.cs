@@ -35,6 +35,9 @@ namespace Brisalin.IBOSS.PRD.Tests
                 Assert.False(grid.Rows[0].Cells["ADAmount"].ReadOnly);
                 Assert.Equal(grid.CellBackColorReadOnly, grid.Rows[1].Cells["ADAmount"].Style.BackColor);
 
+                Ui.Type(grid, 0, "ADAmount", "abc");
+                Ui.Type(grid, 0, "ADAmount", "123456");
+                Assert.Equal(0m, grid.Rows[0].Cells["ADAmount"].Value);
                 Ui.Type(grid, 0, "ADAmount", "200");
                 Assert.Equal(3670m, grid.Rows[0].Cells["TotalAmount"].Value);
                 Ui.Type(grid, 0, "Remarks", "加班补贴");

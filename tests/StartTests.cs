@@ -42,5 +42,19 @@ namespace Brisalin.IBOSS.PRD.Tests
                 Assert.Empty(Ui.Messages);
             });
         }
+
+        [Fact]
+        public void ButtonsOfFunctionsNotGrantedAreDisabled()
+        {
+            Ui.Run(main =>
+            {
+                System.Data.DataTable rights = LogInUserInfo.CurrentUser.CurrentUserEntity.UserRightData;
+                rights.Rows.Remove(rights.Select("FunctionID = 1")[0]);
+                Ui.Menu(main, FormTitles.F_PAM_0501);
+                F_PAM_0501 form = Ui.Open<F_PAM_0501>();
+                Assert.False(Ui.Get<ToolStripButton>(form, "tsbtnAdd").Enabled);
+                Assert.True(Ui.Get<ToolStripButton>(form, "tsbtnAdaptive").Enabled);
+            });
+        }
     }
 }

@@ -108,46 +108,31 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
     /// </summary>
     public class C_DGV_Column_Digital : DataGridViewTextBoxColumn
     {
+        public C_DGV_Column_Digital()
+        {
+            CellTemplate = new C_DGV_Cell_Digital();
+        }
+
         public decimal MaxValue { get; set; } = decimal.MaxValue;
         public decimal MinValue { get; set; } = decimal.MinValue;
         public Point Number { get; set; } = new Point(18, 2);
+    }
 
-        protected override void OnDataGridViewChanged()
+    /// <summary>
+    /// 数值输入单元格：不符合所在列规则的输入不被接受，单元格保留原值
+    /// </summary>
+    public class C_DGV_Cell_Digital : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+            System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
         {
-            base.OnDataGridViewChanged();
-            if (DataGridView != null)
+            C_DGV_Column_Digital column = OwningColumn as C_DGV_Column_Digital;
+            string text = Convert.ToString(formattedValue).Trim();
+            if (column != null && text.Length > 0 && !DigitalRule.IsAcceptable(text, column.Number, column.MinValue, column.MaxValue, true))
             {
-                DataGridView.CellParsing -= DataGridView_CellParsing;
-                DataGridView.CellParsing += DataGridView_CellParsing;
+                return Value;
             }
-        }
-
-        /// <summary>
-        /// 不符合规则的输入不被接受，单元格保留原值
-        /// </summary>
-        private void DataGridView_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
-        {
-            DataGridView grid = (DataGridView)sender;
-            if (e.ColumnIndex != Index || grid.Columns[e.ColumnIndex] != this)
-            {
-                return;
-            }
-            string text = Convert.ToString(e.Value).Trim();
-            if (text.Length == 0)
-            {
-                e.Value = DBNull.Value;
-                e.ParsingApplied = true;
-            }
-            else if (DigitalRule.IsAcceptable(text, Number, MinValue, MaxValue, true))
-            {
-                e.Value = decimal.Parse(text, NumberStyles.Number, CultureInfo.InvariantCulture);
-                e.ParsingApplied = true;
-            }
-            else
-            {
-                e.Value = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value ?? DBNull.Value;
-                e.ParsingApplied = true;
-            }
+            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
     }
 
