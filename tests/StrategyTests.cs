@@ -72,9 +72,11 @@ namespace Brisalin.IBOSS.PRD.Tests
                 {
                     Assert.Equal(FormTitles.F_PAM_0302_EDIT, dialog.Text);
                     Assert.Equal("烧成计件策略", Ui.Get<C_TextBox>(dialog, "txtPayPlanName").Text);
+                    Assert.Equal("烧成工资方案", Ui.Get<C_ComboBox>(dialog, "cmbPayPlan").Text);
                     Assert.Equal("成型,修坯", Ui.Get<dkProcedureSearchBox>(dialog, "dkPieceProcedure").Text);
                     Assert.Equal("1,2", Ui.Get<dkProcedureSearchBox>(dialog, "dkPieceProcedure").ProcedureIDS);
                     C_DataGridView wages = Ui.Get<C_DataGridView>(dialog, "dgvWages");
+                    Assert.Equal("杯类", wages.Rows[0].Cells["WagesTypeID"].FormattedValue);
                     Assert.Equal(2m, System.Convert.ToDecimal(wages.Rows[0].Cells["StandardWages"].Value));
                     Assert.Equal(3m, System.Convert.ToDecimal(wages.Rows[0].Cells["DamageSubsidy"].Value));
                     C_DataGridView quality = Ui.Get<C_DataGridView>(dialog, "dgvQualityWages");

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -141,5 +142,35 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
     /// </summary>
     public class C_DGV_Column_ListBoxComboBox : DataGridViewComboBoxColumn
     {
+        public C_DGV_Column_ListBoxComboBox()
+        {
+            CellTemplate = new C_DGV_Cell_ListBoxComboBox();
+        }
+    }
+
+    /// <summary>
+    /// 下拉列表单元格：按值列的类型查找显示文字（单元格的值与列表的值类型不同时也能显示）
+    /// </summary>
+    public class C_DGV_Cell_ListBoxComboBox : DataGridViewComboBoxCell
+    {
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+            System.ComponentModel.TypeConverter valueTypeConverter, System.ComponentModel.TypeConverter formattedValueTypeConverter,
+            DataGridViewDataErrorContexts context)
+        {
+            DataGridViewComboBoxColumn column = OwningColumn as DataGridViewComboBoxColumn;
+            DataTable table = column == null ? null : column.DataSource as DataTable;
+            object key = column == null ? null : DataGridViewListValue.ToColumnType(table, column.ValueMember, value);
+            if (table != null && key != null && key != DBNull.Value)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    if (key.Equals(row[column.ValueMember]))
+                    {
+                        return Convert.ToString(row[column.DisplayMember]);
+                    }
+                }
+            }
+            return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+        }
     }
 }
