@@ -244,9 +244,6 @@ namespace Brisalin.IBOSS.PRD.Tests
             grid.EditingControl.Text = text;
             grid.NotifyCurrentCellDirty(true);
             grid.EndEdit();
-            // Mono 在值写入数据源之前发出 CellValidated；再进出一次编辑，画面就按已写入的值验证
-            grid.BeginEdit(false);
-            grid.EndEdit();
             Application.DoEvents();
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -32,7 +33,18 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
         /// </summary>
         public static readonly Color CellBackColorInput = Color.FromArgb(255, 255, 204);
 
+        /// <summary>
+        /// 在 Mono 上运行：其表格与 .NET 的事件顺序不同，下面几处按 .NET 的行为补足
+        /// </summary>
+        private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
         private bool _isSetInputColumnsColor;
+
+        /// <summary>
+        /// 进入新行时加入数据源的行，及其中是否已开始输入
+        /// </summary>
+        private DataRowView _addedRow;
+        private bool _addedRowEdited;
 
         public bool AllowUserToModifyRows { get; set; }
         public Color CellBackColorNochanged { get; set; } = Color.White;
@@ -61,18 +73,89 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
         public string ViewRowFilter { get; set; }
 
         /// <summary>
+        /// 编辑中的值先写入单元格，CellValidated 时单元格与数据源已是新值
+        /// （Mono 的表格在写入之前发出 CellValidated，.NET 在写入之后）
+        /// </summary>
+        protected override void OnCellValidated(DataGridViewCellEventArgs e)
+        {
+            DataGridViewCell cell = CurrentCell;
+            if (IsCurrentCellInEditMode && cell != null && cell.RowIndex == e.RowIndex && cell.ColumnIndex == e.ColumnIndex)
+            {
+                cell.Value = cell.ParseFormattedValue(cell.EditedFormattedValue, cell.InheritedStyle, null, null);
+            }
+            base.OnCellValidated(e);
+        }
+
+        /// <summary>
+        /// 离开行时发出 RowValidating，行提交到数据源之后发出 RowValidated（Mono 的表格不发出这两个事件）
+        /// </summary>
+        protected override void OnRowLeave(DataGridViewCellEventArgs e)
+        {
+            base.OnRowLeave(e);
+            if (!IsMono)
+            {
+                return;
+            }
+            DataGridViewCellCancelEventArgs validating = new DataGridViewCellCancelEventArgs(e.ColumnIndex, e.RowIndex);
+            OnRowValidating(validating);
+            if (!validating.Cancel)
+            {
+                BeginInvoke((MethodInvoker)delegate { OnRowValidated(e); });
+            }
+        }
+
+        /// <summary>
         /// 进入新行时在数据源中加一行并填入默认值。
         /// Mono 的表格在此先移除新行占位再加行，而当前单元格仍在占位上时移除会出错，所以绑定数据源时不经过它
         /// </summary>
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
-            if (DataSource == null || CurrentCell == null)
+            if (!IsMono || DataSource == null || CurrentCell == null)
             {
                 base.OnUserAddedRow(e);
                 return;
             }
-            BindingContext[DataSource, DataMember].AddNew();
+            BindingManagerBase manager = BindingContext[DataSource, DataMember];
+            manager.AddNew();
+            _addedRow = manager.Current as DataRowView;
+            _addedRowEdited = false;
             OnDefaultValuesNeeded(new DataGridViewRowEventArgs(Rows[CurrentCell.RowIndex]));
+        }
+
+        /// <summary>
+        /// 新行中开始输入后，离开该行时保留
+        /// </summary>
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            if (_addedRow != null && Rows[e.RowIndex].DataBoundItem == _addedRow)
+            {
+                _addedRowEdited = true;
+            }
+            base.OnCellBeginEdit(e);
+        }
+
+        /// <summary>
+        /// 离开未输入任何内容的新行时去掉该行（与 .NET 的表格相同）
+        /// </summary>
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            DataRowView added = _addedRow;
+            if (added != null && !_addedRowEdited && (CurrentRow == null || CurrentRow.DataBoundItem != added))
+            {
+                _addedRow = null;
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    if (added.IsNew)
+                    {
+                        added.CancelEdit();
+                    }
+                    else if (added.Row.RowState == DataRowState.Added)
+                    {
+                        added.Row.Delete();
+                    }
+                });
+            }
+            base.OnCurrentCellChanged(e);
         }
 
         /// <summary>
@@ -81,7 +164,7 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
         /// </summary>
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
-            if (e.KeyCode != Keys.Delete || !AllowUserToDeleteRows || IsCurrentCellInEditMode)
+            if (!IsMono || e.KeyCode != Keys.Delete || !AllowUserToDeleteRows || IsCurrentCellInEditMode)
             {
                 return base.ProcessDataGridViewKey(e);
             }
