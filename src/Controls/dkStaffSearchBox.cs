@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Brisalin.IBOSS.PRD.Basics.BaseControls;
 using Brisalin.IBOSS.PRD.Client.DataModels;
 using Brisalin.IBOSS.PRD.WCF.Proxys;
 
@@ -11,31 +10,10 @@ namespace Brisalin.IBOSS.PRD.Client.Controls
     /// <summary>
     /// 员工检索框：只读文本框显示所选员工，按钮或回车打开选择画面
     /// </summary>
-    public class dkStaffSearchBox : UserControl
+    public class dkStaffSearchBox : dkSearchBoxBase
     {
-        private int? _userID;
         private string _userCode;
         private string _userName;
-        private C_TextBox txtUser;
-        private C_Button btnSearch;
-
-        public dkStaffSearchBox()
-        {
-            this.txtUser = new C_TextBox();
-            this.btnSearch = new C_Button();
-            this.txtUser.Dock = DockStyle.Fill;
-            this.txtUser.Name = "txtUser";
-            this.txtUser.ReadOnly = true;
-            this.txtUser.KeyDown += new KeyEventHandler(this.txtUser_KeyDown);
-            this.btnSearch.Dock = DockStyle.Right;
-            this.btnSearch.Name = "btnSearch";
-            this.btnSearch.Text = "...";
-            this.btnSearch.Width = 24;
-            this.btnSearch.Click += new EventHandler(this.btnSearch_Click);
-            this.Controls.Add(this.txtUser);
-            this.Controls.Add(this.btnSearch);
-            this.Size = new Size(200, 21);
-        }
 
         /// <summary>
         /// 候选员工（未设置时从服务取得全部员工）
@@ -47,11 +25,7 @@ namespace Brisalin.IBOSS.PRD.Client.Controls
         /// </summary>
         public string WhereCondition { get; set; }
 
-        public int? UserID
-        {
-            get { return _userID; }
-            set { _userID = value; }
-        }
+        public int? UserID { get; set; }
 
         public string UserCode
         {
@@ -77,25 +51,16 @@ namespace Brisalin.IBOSS.PRD.Client.Controls
 
         public byte PurviewType { get; set; }
         public Color TxtUserBackColor { get; set; }
-        public bool IsMustInput { get; set; }
 
         private void ShowUser()
         {
-            txtUser.Text = ((_userCode ?? string.Empty) + " " + (_userName ?? string.Empty)).Trim();
-        }
-
-        private void txtUser_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                btnSearch_Click(sender, e);
-            }
+            txtValue.Text = ((_userCode ?? string.Empty) + " " + (_userName ?? string.Empty)).Trim();
         }
 
         /// <summary>
         /// 打开选择画面，选择后设置所选员工
         /// </summary>
-        private void btnSearch_Click(object sender, EventArgs e)
+        protected override void Search()
         {
             DataTable staff = DataSource ?? CommonModuleProxy.Service.GetAllStaff().Tables[0];
             DataView view = new DataView(staff, WhereCondition ?? string.Empty, null, DataViewRowState.CurrentRows);

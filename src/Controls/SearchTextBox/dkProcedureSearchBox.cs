@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Brisalin.IBOSS.PRD.Basics.BaseControls;
 using Brisalin.IBOSS.PRD.WCF.Proxys;
 
 namespace Brisalin.IBOSS.PRD.Client.Controls.SearchTextBox
@@ -11,36 +10,15 @@ namespace Brisalin.IBOSS.PRD.Client.Controls.SearchTextBox
     /// <summary>
     /// 工序检索框：只读文本框显示所选工序，按钮或回车打开选择画面（SelectMore 时可多选）
     /// </summary>
-    public class dkProcedureSearchBox : UserControl
+    public class dkProcedureSearchBox : dkSearchBoxBase
     {
-        private C_TextBox txtProcedure;
-        private C_Button btnSearch;
-
-        public dkProcedureSearchBox()
-        {
-            this.txtProcedure = new C_TextBox();
-            this.btnSearch = new C_Button();
-            this.txtProcedure.Dock = DockStyle.Fill;
-            this.txtProcedure.Name = "txtProcedure";
-            this.txtProcedure.ReadOnly = true;
-            this.txtProcedure.KeyDown += new KeyEventHandler(this.txtProcedure_KeyDown);
-            this.btnSearch.Dock = DockStyle.Right;
-            this.btnSearch.Name = "btnSearch";
-            this.btnSearch.Text = "...";
-            this.btnSearch.Width = 24;
-            this.btnSearch.Click += new EventHandler(this.btnSearch_Click);
-            this.Controls.Add(this.txtProcedure);
-            this.Controls.Add(this.btnSearch);
-            this.Size = new Size(200, 21);
-        }
-
         /// <summary>
         /// 显示的工序名称（多个以","分隔）
         /// </summary>
         public override string Text
         {
-            get { return txtProcedure.Text; }
-            set { txtProcedure.Text = value; }
+            get { return txtValue.Text; }
+            set { txtValue.Text = value; }
         }
 
         /// <summary>
@@ -72,20 +50,11 @@ namespace Brisalin.IBOSS.PRD.Client.Controls.SearchTextBox
         public byte PurviewType { get; set; }
         public string ModelType { get; set; }
         public Color TxtGoodsTypeBackColor { get; set; }
-        public bool IsMustInput { get; set; }
-
-        private void txtProcedure_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                btnSearch_Click(sender, e);
-            }
-        }
 
         /// <summary>
         /// 打开选择画面，选择后设置所选工序
         /// </summary>
-        private void btnSearch_Click(object sender, EventArgs e)
+        protected override void Search()
         {
             DataTable procedures = DataSource;
             if (procedures == null)
