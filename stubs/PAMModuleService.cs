@@ -3,9 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Brisalin.IBOSS.PRD.Basics.BaseResources;
-using Brisalin.IBOSS.PRD.WCF.DataModels;
-using Brisalin.IBOSS.PRD.WCF.DataModels.PAMModule;
 using Brisalin.IBOSS.PRD.WCF.Proxys;
 
 namespace Brisalin.IBOSS.PRD.Stubs

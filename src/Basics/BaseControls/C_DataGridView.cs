@@ -79,7 +79,7 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
         protected override void OnCellValidated(DataGridViewCellEventArgs e)
         {
             DataGridViewCell cell = CurrentCell;
-            if (IsCurrentCellInEditMode && cell != null && cell.RowIndex == e.RowIndex && cell.ColumnIndex == e.ColumnIndex)
+            if (IsMono && IsCurrentCellInEditMode && cell != null && cell.RowIndex == e.RowIndex && cell.ColumnIndex == e.ColumnIndex)
             {
                 cell.Value = cell.ParseFormattedValue(cell.EditedFormattedValue, cell.InheritedStyle, null, null);
             }
