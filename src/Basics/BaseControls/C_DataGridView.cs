@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Brisalin.IBOSS.PRD.Basics.BaseControls
@@ -41,7 +43,7 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
         private bool _isSetInputColumnsColor;
 
         /// <summary>
-        /// 进入新行时加入数据源的行，及其中是否已开始输入
+        /// 在新行中开始输入时加入数据源的行，及其中是否已输入了内容
         /// </summary>
         private DataRowView _addedRow;
         private bool _addedRowEdited;
@@ -74,20 +76,46 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
 
         /// <summary>
         /// 编辑中的值先写入单元格，CellValidated 时单元格与数据源已是新值
-        /// （Mono 的表格在写入之前发出 CellValidated，.NET 在写入之后）
+        /// （Mono 的表格在写入之前发出 CellValidated，.NET 在写入之后）。
+        /// 数据行与 .NET 相同先进入编辑状态，离开该行时才提交（筛选条件等到那时才作用于它）
         /// </summary>
         protected override void OnCellValidated(DataGridViewCellEventArgs e)
         {
             DataGridViewCell cell = CurrentCell;
             if (IsMono && IsCurrentCellInEditMode && cell != null && cell.RowIndex == e.RowIndex && cell.ColumnIndex == e.ColumnIndex)
             {
-                cell.Value = cell.ParseFormattedValue(cell.EditedFormattedValue, cell.InheritedStyle, null, null);
+                object value = cell.ParseFormattedValue(cell.EditedFormattedValue, cell.InheritedStyle, null, null);
+                IEditableObject item = cell.OwningRow.DataBoundItem as IEditableObject;
+                if (item != null)
+                {
+                    item.BeginEdit();
+                }
+                if (_addedRow != null && item == _addedRow && Convert.ToString(value) != Convert.ToString(cell.Value))
+                {
+                    _addedRowEdited = true;
+                }
+                cell.Value = value;
             }
             base.OnCellValidated(e);
         }
 
         /// <summary>
-        /// 离开行时发出 RowValidating，行提交到数据源之后发出 RowValidated（Mono 的表格不发出这两个事件）
+        /// 复选框列的单元格换成按 TrueValue、FalseValue 显示和写入的单元格（Mono 的复选框单元格不理会这两个值）
+        /// </summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            DataGridViewCheckBoxColumn column = e.Column as DataGridViewCheckBoxColumn;
+            if (IsMono && column != null && !(column.CellTemplate is C_DGV_Cell_CheckBox))
+            {
+                column.CellTemplate = new C_DGV_Cell_CheckBox { TrueValue = column.TrueValue, FalseValue = column.FalseValue };
+            }
+            base.OnColumnAdded(e);
+        }
+
+        /// <summary>
+        /// 离开行时发出 RowValidating，行提交到数据源之后发出 RowValidated（Mono 的表格不发出这两个事件）。
+        /// 移到新行时数据源的当前位置不变，Mono 的表格不提交离开的行，在此提交。
+        /// 离开新加的行时：输入过内容的立即提交，未输入任何内容的去掉（与 .NET 的表格相同）
         /// </summary>
         protected override void OnRowLeave(DataGridViewCellEventArgs e)
         {
@@ -96,66 +124,144 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
             {
                 return;
             }
+            object item = Rows[e.RowIndex].DataBoundItem;
+            DataRowView added = _addedRow;
+            if (added != null && item == added)
+            {
+                _addedRow = null;
+                if (_addedRowEdited)
+                {
+                    EndAddedRow(added, true);
+                }
+                else
+                {
+                    BeginInvoke((MethodInvoker)delegate
+                    {
+                        EndAddedRow(added, false);
+                        if (CurrentCell != null)
+                        {
+                            CurrentCell = CurrentCell;
+                        }
+                    });
+                }
+            }
             DataGridViewCellCancelEventArgs validating = new DataGridViewCellCancelEventArgs(e.ColumnIndex, e.RowIndex);
             OnRowValidating(validating);
             if (!validating.Cancel)
             {
-                BeginInvoke((MethodInvoker)delegate { OnRowValidated(e); });
+                IEditableObject edited = item != added ? item as IEditableObject : null;
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    if (edited != null && (CurrentRow == null || CurrentRow.DataBoundItem != edited))
+                    {
+                        edited.EndEdit();
+                    }
+                    OnRowValidated(e);
+                });
             }
         }
 
         /// <summary>
-        /// 进入新行时在数据源中加一行并填入默认值。
-        /// Mono 的表格在此先移除新行占位再加行，而当前单元格仍在占位上时移除会出错，所以绑定数据源时不经过它
+        /// 进入新行时不加行（Mono 的表格在此先移除新行占位再加行，而当前单元格仍在占位上时移除会出错）；
+        /// 绑定数据源时等到在新行中开始输入才加行，与 .NET 相同，只经过新行不留下行。
+        /// 数据源的位置停在最后一行，Mono 的表格随之把当前单元格移到了该行，在此移回新行
         /// </summary>
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
-            if (!IsMono || DataSource == null || CurrentCell == null)
+            if (!IsMono || DataSource == null)
             {
                 base.OnUserAddedRow(e);
-                return;
             }
-            BindingManagerBase manager = BindingContext[DataSource, DataMember];
-            manager.AddNew();
-            _addedRow = manager.Current as DataRowView;
-            _addedRowEdited = false;
-            OnDefaultValuesNeeded(new DataGridViewRowEventArgs(Rows[CurrentCell.RowIndex]));
+            else if (CurrentRow != e.Row)
+            {
+                CurrentCell = e.Row.Cells[CurrentCell.ColumnIndex];
+            }
         }
 
         /// <summary>
-        /// 新行中开始输入后，离开该行时保留
+        /// 在新行中开始输入时，先在数据源中加一行并填入默认值，改在该行中输入
         /// </summary>
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
-            if (_addedRow != null && Rows[e.RowIndex].DataBoundItem == _addedRow)
+            if (IsMono && DataSource != null && e.RowIndex == NewRowIndex)
             {
-                _addedRowEdited = true;
+                e.Cancel = true;
+                BindingContext[DataSource, DataMember].AddNew();
+                _addedRow = CurrentRow.DataBoundItem as DataRowView;
+                _addedRowEdited = false;
+                OnDefaultValuesNeeded(new DataGridViewRowEventArgs(CurrentRow));
+                BeginEdit(true);
+                return;
             }
             base.OnCellBeginEdit(e);
         }
 
         /// <summary>
-        /// 离开未输入任何内容的新行时去掉该行（与 .NET 的表格相同）
+        /// 点击表格时取得键盘焦点（Mono 的表格在点击时不一定取得焦点，按键仍进入原来的控件）；
+        /// 别的控件失去焦点时结束其编辑
         /// </summary>
-        protected override void OnCurrentCellChanged(EventArgs e)
+        protected override void OnMouseDown(MouseEventArgs e)
         {
-            DataRowView added = _addedRow;
-            if (added != null && !_addedRowEdited && (CurrentRow == null || CurrentRow.DataBoundItem != added))
+            if (IsMono && !ContainsFocus)
             {
-                _addedRow = null;
-                BeginInvoke((MethodInvoker)delegate
-                {
-                    if (added.IsNew)
-                    {
-                        added.CancelEdit();
-                    }
-                    else if (added.Row.RowState == DataRowState.Added)
-                    {
-                        added.Row.Delete();
-                    }
-                });
+                Focus();
             }
-            base.OnCurrentCellChanged(e);
+            base.OnMouseDown(e);
+        }
+
+        /// <summary>
+        /// 离开表格时提交当前行（.NET 的表格在失去焦点验证时提交）
+        /// </summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (IsMono && DataSource != null)
+            {
+                if (_addedRow != null && !_addedRowEdited)
+                {
+                    DataRowView added = _addedRow;
+                    _addedRow = null;
+                    EndAddedRow(added, false);
+                }
+                BindingContext[DataSource, DataMember].EndCurrentEdit();
+                DropUnboundRows();
+            }
+        }
+
+        /// <summary>
+        /// 提交或去掉新加的行
+        /// </summary>
+        private void EndAddedRow(DataRowView added, bool edited)
+        {
+            if (edited)
+            {
+                added.EndEdit();
+            }
+            else if (added.IsNew)
+            {
+                added.CancelEdit();
+            }
+            else if (added.Row.RowState == DataRowState.Added)
+            {
+                added.Row.Delete();
+            }
+            DropUnboundRows();
+        }
+
+        /// <summary>
+        /// 去掉没有对应数据的行：新加的行提交到数据源时，Mono 的表格又为它加了一行
+        /// </summary>
+        private void DropUnboundRows()
+        {
+            if (DataSource == null)
+            {
+                return;
+            }
+            int count = BindingContext[DataSource, DataMember].Count;
+            while (Rows.Count - (NewRowIndex >= 0 ? 1 : 0) > count)
+            {
+                Rows.Remove(Rows[count]);
+            }
         }
 
         /// <summary>
@@ -164,6 +270,10 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
         /// </summary>
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
+            if (IsMono && (e.KeyCode == Keys.Tab || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right) && !e.Control && CurrentCell != null)
+            {
+                return MoveToNextVisibleColumn(e.KeyCode == Keys.Tab, e.KeyCode == Keys.Left || e.KeyCode == Keys.Tab && e.Shift);
+            }
             if (!IsMono || e.KeyCode != Keys.Delete || !AllowUserToDeleteRows || IsCurrentCellInEditMode)
             {
                 return base.ProcessDataGridViewKey(e);
@@ -198,6 +308,31 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
         }
 
         /// <summary>
+        /// Tab、左右键跳过隐藏列（Mono 的表格移到隐藏列上时失去当前单元格）；Tab 在行末移到下一行、在行首移到上一行
+        /// </summary>
+        private bool MoveToNextVisibleColumn(bool tab, bool back)
+        {
+            List<DataGridViewColumn> columns = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            int position = columns.IndexOf(CurrentCell.OwningColumn) + (back ? -1 : 1);
+            int row = CurrentCell.RowIndex;
+            if (position < 0 || position >= columns.Count)
+            {
+                if (!tab)
+                {
+                    return true;
+                }
+                row += back ? -1 : 1;
+                position = back ? columns.Count - 1 : 0;
+            }
+            if (row < 0 || row >= Rows.Count)
+            {
+                return false;
+            }
+            CurrentCell = Rows[row].Cells[columns[position].Index];
+            return true;
+        }
+
+        /// <summary>
         /// 设为 true 时按单元格是否可输入着色：可输入为输入色，只读为 CellBackColorReadOnly；
         /// 设为 false 时全部为 CellBackColorNochanged
         /// </summary>
@@ -215,6 +350,106 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
                             : cell.ReadOnly ? CellBackColorReadOnly : CellBackColorInput;
                     }
                 }
+            }
+        }
+    }
+
+    /// <summary>
+    /// 复选框单元格：值等于 TrueValue 时勾选、等于 FalseValue 时不勾选，勾选后写入 TrueValue 或 FalseValue（与 .NET 相同）
+    /// </summary>
+    public class C_DGV_Cell_CheckBox : DataGridViewCheckBoxCell
+    {
+        /// <summary>
+        /// 编辑中点击后的勾选状态
+        /// </summary>
+        private bool? _editedChecked;
+
+        /// <summary>
+        /// 显示的勾选状态
+        /// </summary>
+        private bool Checked
+        {
+            get { return _editedChecked != null && IsInEditMode ? _editedChecked.Value : IsChecked(Value); }
+        }
+
+        private bool IsChecked(object value)
+        {
+            if (TrueValue != null && Convert.ToString(value) == Convert.ToString(TrueValue))
+            {
+                return true;
+            }
+            return (FalseValue == null || Convert.ToString(value) != Convert.ToString(FalseValue)) && value is bool && (bool)value;
+        }
+
+        public override object EditingCellFormattedValue
+        {
+            get { return Checked; }
+            set { _editedChecked = (bool)value; }
+        }
+
+        public override bool EditingCellValueChanged
+        {
+            get { return _editedChecked != null; }
+            set
+            {
+                if (!value)
+                {
+                    _editedChecked = null;
+                }
+            }
+        }
+
+        public override object GetEditingCellFormattedValue(DataGridViewDataErrorContexts context)
+        {
+            return Checked;
+        }
+
+        public override void PrepareEditingCellForEdit(bool selectAll)
+        {
+            _editedChecked = null;
+        }
+
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+            TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            return IsChecked(value);
+        }
+
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+            TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            object value = true.Equals(formattedValue) ? TrueValue : FalseValue;
+            return value ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+
+        /// <summary>
+        /// 点击勾选框切换勾选（在新行中点击时，表格已改在新加的行中编辑）
+        /// </summary>
+        protected override void OnContentClick(DataGridViewCellEventArgs e)
+        {
+            if (ReadOnly)
+            {
+                return;
+            }
+            DataGridView grid = DataGridView;
+            grid.BeginEdit(false);
+            C_DGV_Cell_CheckBox cell = grid.CurrentCell as C_DGV_Cell_CheckBox;
+            if (cell != null && cell.IsInEditMode)
+            {
+                cell._editedChecked = !cell.Checked;
+                grid.InvalidateCell(cell);
+            }
+        }
+
+        protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState,
+            object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+        {
+            base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle,
+                paintParts & ~DataGridViewPaintParts.ContentForeground);
+            if ((paintParts & DataGridViewPaintParts.ContentForeground) != 0)
+            {
+                Point location = new Point(cellBounds.X + (cellBounds.Width - 13) / 2, cellBounds.Y + (cellBounds.Height - 13) / 2);
+                CheckBoxRenderer.DrawCheckBox(graphics, location, Checked ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
             }
         }
     }
