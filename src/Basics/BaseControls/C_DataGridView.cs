@@ -214,7 +214,12 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
+            bool editing = IsMono && EditingControl != null && EditingControl.Focused;
             base.OnLeave(e);
+            if (editing)
+            {
+                BeginInvoke((MethodInvoker)FocusActiveControl);
+            }
             if (IsMono && DataSource != null)
             {
                 if (_addedRow != null && !_addedRowEdited)
@@ -225,6 +230,26 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
                 }
                 BindingContext[DataSource, DataMember].EndCurrentEdit();
                 DropUnboundRows();
+            }
+        }
+
+        /// <summary>
+        /// 结束编辑时编辑控件连同键盘焦点一起隐藏，Mono 不再把焦点交给点击的控件：在此交给画面的活动控件
+        /// </summary>
+        private void FocusActiveControl()
+        {
+            if (Application.OpenForms.Cast<Form>().Any(f => f.ContainsFocus))
+            {
+                return;
+            }
+            Control active = FindForm();
+            while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+            {
+                active = ((ContainerControl)active).ActiveControl;
+            }
+            if (active != null)
+            {
+                active.Focus();
             }
         }
 
