@@ -80,6 +80,8 @@ namespace Brisalin.IBOSS.PRD.Tests
                 Ui.Click(form, "btnSearch");
                 Assert.Equal(new[] { "成型计件策略" }, Ui.Column(grid, "PieceTacticsName"));
                 Assert.Equal(new[] { "成型,修坯" }, Ui.Column(grid, "PieceProcedure"));
+                Assert.Equal(true, grid.Rows[0].Cells["DamageFlag"].FormattedValue);
+                Assert.Equal(false, grid.Rows[0].Cells["UnqualifiedFlag"].FormattedValue);
 
                 Ui.Get<C_ComboBox>(form, "cmbPayPlan").SelectedValue = 2;
                 Ui.Click(form, "btnSearch");

@@ -50,14 +50,21 @@ namespace Brisalin.IBOSS.PRD.Tests
                     C_DataGridView quality = Ui.Get<C_DataGridView>(dialog, "dgvQualityWages");
                     Ui.Select(wages, 0);
                     Ui.Type(wages, 0, "DamageSubsidyRate", "1.5");
-                    Ui.Type(wages, 0, "StandardWages", "2");
+                    // 标准工价用键盘输入，Tab 后工价表格停在下一格的编辑中；再点质量区间表格的新行输入
+                    Ui.ClickCell(wages, 0, "StandardWages");
+                    Ui.TypeKeys("2");
+                    Ui.Press(System.Windows.Forms.Keys.Tab);
+                    Assert.True(wages.IsCurrentCellInEditMode);
                     Assert.Equal(3m, System.Convert.ToDecimal(wages.Rows[0].Cells["DamageSubsidy"].Value));
                     Assert.Equal(2m, System.Convert.ToDecimal(wages.Rows[0].Cells["RepairSubsidy"].Value));
-                    Ui.Type(quality, quality.NewRowIndex, "QualityRate", "90");
-                    Ui.Type(quality, 0, "Balance", "0.5");
+                    Ui.ClickCell(quality, quality.NewRowIndex, "QualityRate");
+                    Ui.TypeKeys("90");
+                    Ui.Press(System.Windows.Forms.Keys.Tab);
+                    Ui.TypeKeys("0.5");
+                    Ui.Press(System.Windows.Forms.Keys.Tab);
                     Assert.Equal(2.5m, System.Convert.ToDecimal(quality.Rows[0].Cells["QualityWages"].Value));
-                    Ui.Select(quality, quality.NewRowIndex);
-                    Ui.Click(dialog, "btnSave");
+                    C_Button save = Ui.Get<C_Button>(dialog, "btnSave");
+                    Ui.ClickAt(save, new System.Drawing.Point(save.Width / 2, save.Height / 2));
                 });
                 Ui.Click(list, "tsbtnAdd");
                 Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, FormTitles.F_PAM_0302_ADD, "保存") }, Ui.Messages);

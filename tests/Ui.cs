@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -231,6 +232,73 @@ namespace Brisalin.IBOSS.PRD.Tests
                 ((Button)control).PerformClick();
             }
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// 像用户一样用鼠标点击控件上的一点：按下、放开的消息交给控件自己处理
+        /// </summary>
+        public static void ClickAt(Control control, Point point)
+        {
+            IntPtr at = (IntPtr)((point.Y << 16) | point.X);
+            Send(control, Message.Create(control.Handle, 0x201, (IntPtr)1, at));
+            Send(control, Message.Create(control.Handle, 0x202, IntPtr.Zero, at));
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// 像用户一样点击单元格的中央（复选框单元格即点在勾选框上）
+        /// </summary>
+        public static void ClickCell(DataGridView grid, int row, string column)
+        {
+            Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
+            ClickAt(grid, new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+        }
+
+        /// <summary>
+        /// 像用户一样按键、打字：消息发给有键盘焦点的控件，先经过画面的按键预处理
+        /// </summary>
+        public static void Press(Keys key)
+        {
+            Key(0x100, (IntPtr)key);
+            Application.DoEvents();
+        }
+
+        public static void TypeKeys(string text)
+        {
+            foreach (char c in text)
+            {
+                Key(0x100, (IntPtr)(c == '.' ? Keys.OemPeriod : (Keys)char.ToUpperInvariant(c)));
+                Key(0x102, (IntPtr)c);
+            }
+            Application.DoEvents();
+        }
+
+        private static void Key(int message, IntPtr code)
+        {
+            Control focused = Application.OpenForms.Cast<Form>().SelectMany(Controls).FirstOrDefault(c => c.Focused);
+            Assert.True(focused != null, "no control has the keyboard focus");
+            Message m = Message.Create(focused.Handle, message, code, IntPtr.Zero);
+            if (focused.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+            {
+                Send(focused, m);
+            }
+        }
+
+        private static IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
+
+        private static void Send(Control control, Message m)
+        {
+            try
+            {
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { m });
+            }
+            catch (TargetInvocationException ex)
+            {
+                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+            }
         }
 
         /// <summary>

@@ -1,7 +1,9 @@
+using System.Linq;
 using System.Windows.Forms;
 using Brisalin.IBOSS.PRD.Basics.BaseControls;
 using Brisalin.IBOSS.PRD.Basics.BaseResources;
 using Brisalin.IBOSS.PRD.Client.PAMModule;
+using Brisalin.IBOSS.PRD.WCF.Proxys;
 using Xunit;
 
 namespace Brisalin.IBOSS.PRD.Tests
@@ -30,16 +32,44 @@ namespace Brisalin.IBOSS.PRD.Tests
                 Ui.Get<C_CheckBox>(form, "chkDisplayDisabledData").Checked = false;
 
                 Ui.Type(grid, 1, "WagesTypeName", "平盘类");
-                grid.Rows[2].Cells["ValueFlag"].Value = "0";
+                Ui.ClickCell(grid, 2, "ValueFlag");
+                Assert.Equal(false, grid.Rows[2].Cells["ValueFlag"].EditedFormattedValue);
                 Ui.Type(grid, grid.NewRowIndex, "WagesTypeName", "杯盖类");
                 Ui.Select(grid, 0);
                 Assert.True(Ui.Get<C_Button>(form, "btnSave").Enabled);
                 Ui.Click(form, "btnSave");
                 Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, "工价分类", "保存") }, Ui.Messages);
+                Assert.Equal("0", PAMModuleProxy.Service.GetAllWagesType().Tables[0].Select("WagesTypeName='碗类'")[0]["ValueFlag"]);
 
                 form.Close();
                 grid = Open(main);
                 Assert.Equal(new[] { "杯类", "平盘类", "杯盖类" }, Ui.Column(grid, "WagesTypeName"));
+                Ui.Get<C_CheckBox>(F_PAM_0202.Instance, "chkDisplayDisabledData").Checked = true;
+                Assert.Equal(new object[] { true, true, false, false, true }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["ValueFlag"].FormattedValue));
+            });
+        }
+
+        /// <summary>
+        /// 改名后按 Enter 进入新行：不留下空行，保存后还能选别的行
+        /// </summary>
+        [Fact]
+        public void EnterIntoTheNewRowLeavesNoRowAndTheGridStaysUsableAfterSaving()
+        {
+            Ui.Run(main =>
+            {
+                C_DataGridView grid = Open(main);
+                Ui.ClickCell(grid, 2, "WagesTypeName");
+                Ui.TypeKeys("Bowls");
+                Ui.Press(Keys.Enter);
+                Assert.Equal(grid.NewRowIndex, grid.CurrentCell.RowIndex);
+                Assert.Equal(new[] { "杯类", "盘类", "Bowls" }, Ui.Column(grid, "WagesTypeName"));
+
+                C_Button save = Ui.Get<C_Button>(F_PAM_0202.Instance, "btnSave");
+                Ui.ClickAt(save, new System.Drawing.Point(save.Width / 2, save.Height / 2));
+                Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, "工价分类", "保存") }, Ui.Messages);
+                Ui.ClickCell(grid, 0, "WagesTypeName");
+                Assert.Equal(0, grid.CurrentCell.RowIndex);
+                Assert.Equal(new[] { "杯类", "盘类", "Bowls" }, Ui.Column(grid, "WagesTypeName"));
             });
         }
 
