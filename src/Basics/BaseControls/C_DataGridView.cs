@@ -403,25 +403,7 @@ namespace Brisalin.IBOSS.PRD.Basics.BaseControls
             {
                 return true;
             }
-            return (FalseValue == null || Convert.ToString(value) != Convert.ToString(FalseValue)) && value is bool && (bool)value;
-        }
-
-        public override object EditingCellFormattedValue
-        {
-            get { return Checked; }
-            set { _editedChecked = (bool)value; }
-        }
-
-        public override bool EditingCellValueChanged
-        {
-            get { return _editedChecked != null; }
-            set
-            {
-                if (!value)
-                {
-                    _editedChecked = null;
-                }
-            }
+            return value is bool && (bool)value;
         }
 
         public override object GetEditingCellFormattedValue(DataGridViewDataErrorContexts context)
