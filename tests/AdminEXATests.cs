@@ -96,7 +96,7 @@ namespace Brisalin.IBOSS.PRD.Tests
                 Ui.Select(grid, 0);
                 Ui.Answer(DialogResult.Yes);
                 Ui.Click(form, "tsbtnDisable");
-                Assert.Equal(new[] { string.Format(Messages.MSG_CMN_Q002, "该信息", "停用") }, Ui.Messages);
+                Assert.Equal(new[] { string.Format(Messages.MSG_CMN_Q002, "该信息", "停用"), "数据已被修改" }, Ui.Messages);
                 Assert.Contains("他人已修改", Ui.Column(Search(form), "REMARKS"));
             });
         }

@@ -236,11 +236,17 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
                         new DKAsyncMethod<ServiceResultEntity>(() => PAMModuleProxy.Service.StopAdminEXAByID(
                             adminEXAID,
                             opTimeStamp)));//异步调用
-                    // Only success is reported here. On any other status no message is shown, and
-                    // the grid is left as it was.
+                    // On success the list is reloaded so the stopped record leaves it; any other
+                    // status, such as a changed timestamp, is reported as the record having been
+                    // changed.
                     if (serviceResultEntity.Status == Constant.ServiceResultStatus.Success)
                     {
                         DKMessageBox.ShowDialog(this, DKMessageCode.Success); //停用成功
+                        this.btnSearch_Click(sender, e);
+                    }
+                    else
+                    {
+                        DKMessageBox.ShowDialog(this, DKMessageCode.Warning, "数据已被修改");
                     }
                     this.dgvStaff.ReadOnly = true;
                 }

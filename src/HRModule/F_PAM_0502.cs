@@ -64,8 +64,8 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
                 {
                     // 取得编号相关的数据详细信息
                     ServiceResultEntity result = (ServiceResultEntity)this.DoAsync(GetDataInfo);
-                    // On a non-zero status the form stays in its default state, but the save path
-                    // still reads _data, which remains null.
+                    // On a non-zero status there is no record to edit: the controls and the save
+                    // button are disabled.
                     if (result.Status == 0)
                     {
                         _data = result.Data.Tables[0];
@@ -82,7 +82,10 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
                         this.comAdministrationType.SelectedValue = Convert.ToInt32(dr["AdminEXATypeID"]);
                         this.txtRemarks.Text = dr["Remarks"].ToString();
                     }
-                   
+                    else
+                    {
+                        SetControlEnable();
+                    }
                 }
             }
             catch (Exception ex)
@@ -120,6 +123,12 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
                     {
                         DKMessageBox.ShowDialog(this, DKMessageCode.Success);
                     }
+                    else
+                    {
+                        // The form stays open so the input is not lost.
+                        DKMessageBox.ShowDialog(this, DKMessageCode.Warning);
+                        return;
+                    }
                 }
                 else
                 {
@@ -147,8 +156,8 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
                     }
 
                 }
-                // The form closes after any completed save attempt, including a failed insert,
-                // which shows no message; only validation failures and exceptions keep it open.
+                // The form closes after a completed save or edit attempt; validation failures, a
+                // failed insert and exceptions keep it open.
                 this.Close();
             }
             catch (Exception ex)

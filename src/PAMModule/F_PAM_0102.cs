@@ -18,8 +18,8 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         private static F_PAM_0102 _instance;
 
         /// <summary>
-        /// Row index restored after each search; it stays 0 here since nothing in this file assigns
-        /// it, so a reload selects the first row.
+        /// Row index restored after each search; the edit button records the edited row, so the
+        /// reload after an edit selects it again.
         /// </summary>
         int _selecedRow;
 
@@ -187,6 +187,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 //画面跳转设置
                 F_PAM_0103 FormEdit = new F_PAM_0103(Constant.FormMode.Add, 0);
                 DialogResult result = FormEdit.ShowDialog();
+                FormEdit.Dispose();
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
                     // Reload with the current filter text only when the dialog reports OK, so a
@@ -216,9 +217,11 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     // PayPlanID comes from a hidden column; a null cell converts to 0, the same id
                     // the new-mode dialog is given.
                     int PayPlanID = Convert.ToInt32(dr.Cells["PayPlanID"].Value);
+                    _selecedRow = dr.Index;
                     //画面跳转设置
                     F_PAM_0103 FormEdit = new F_PAM_0103(Constant.FormMode.Edit,PayPlanID);
                     DialogResult result = FormEdit.ShowDialog();
+                    FormEdit.Dispose();
                     if (result == System.Windows.Forms.DialogResult.OK)
                     {
                         btnSearch_Click(sender, e);//该画面变更了数据 刷新画面

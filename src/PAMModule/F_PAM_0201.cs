@@ -173,6 +173,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 F_PAM_0203 popup = new F_PAM_0203(Constant.FormMode.Add, 0);
                
                 DialogResult result = popup.ShowDialog();
+                popup.Dispose();
                 if (result == DialogResult.OK)
                 {
                     // After a successful save the search is rerun with the current conditions so
@@ -194,14 +195,16 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
 
                 if (row != null)
                 {
+                    // The grid has no WagesTypeID column, so the id is read from the bound row;
                     // Convert.ToInt32 throws on a non-numeric value, and the catch block below
                     // reports it.
-                    int payPlanID = Convert.ToInt32(row.Cells["PayPlanID"].Value);
+                    int wagesTypeID = Convert.ToInt32(((DataRowView)row.DataBoundItem)["WagesTypeID"]);
 
 
-                    F_PAM_0103 popup = new F_PAM_0103(Constant.FormMode.Edit,payPlanID);
+                    F_PAM_0203 popup = new F_PAM_0203(Constant.FormMode.Edit,wagesTypeID);
 
                     DialogResult result = popup.ShowDialog();
+                    popup.Dispose();
                     if (result == DialogResult.OK)
                     {
                         // The list is refreshed only when the dialog returns OK, and it tries to

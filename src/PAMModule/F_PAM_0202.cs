@@ -224,7 +224,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         {
             try
             {
-                if (this.ActiveControl != null && "btnClose".Equals(ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))
                 {
                     return;
                 }
@@ -298,7 +298,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     dgvWagesType.IsSetInputColumnsColor = true;
                     return;
                 }
-                if (this.ActiveControl != null && "btnClose".Equals(ActiveControl.Name))//当点击关闭按钮时,不执行验证
+                if (this.ActiveControl != null && "btnCancel".Equals(ActiveControl.Name))//当点击关闭按钮时,不执行验证
                 {
                     dgvWagesType.CurrentRow.ErrorText = string.Empty;
                     return;

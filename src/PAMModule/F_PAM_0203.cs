@@ -84,9 +84,11 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 dgvGoods.AutoGenerateColumns = false;
                 if (_formType == FormMode.Edit)
                 {
-                    // In edit mode the product links are loaded first, then the category grid is
-                    // bound to the single edited category.
+                    // In edit mode the product links are loaded first and become the shared store
+                    // of every link, then the category grid is bound to the single edited category,
+                    // whose selection shows a filtered copy.
                     BindJobsData();
+                    dtAllData = dgvGoods.DataSource as DataTable;
                     BindData();
                 }
                 else if (_formType == FormMode.Add)
@@ -96,7 +98,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     DataSet ds = DoAsync(() => PAMModuleProxy.Service.GetGoodsWagesType("", "")) as DataSet;
                     // BindData runs before dtAllData is assigned. Binding the category grid fires
                     // SelectionChanged, which at that moment only records _currentWagesTypeID,
-                    // because the dtAllData check skips the filtering.
+                    // because the dtAllData check skips the filtering; it is run again below.
                     BindData();
                     if (ds != null && ds.Tables[0].Rows.Count > 0)
                     {
@@ -114,9 +116,10 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                         dt.Columns.Add("WagesTypeID");
                         dgvGoods.DataSource = dt;
                     }
-                    // In add mode, dtAllData starts as the same instance as the grid source, until
-                    // the first category switch replaces the grid source with a copy.
+                    // In add mode, dtAllData is the table loaded above; the grid is then given the
+                    // filtered copy of the selected category, as on every category switch.
                     dtAllData = dgvGoods.DataSource as DataTable;
+                    dgvWagesType_SelectionChanged(sender, e);
                 }
             }
             catch (Exception ee)
@@ -402,7 +405,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             try
             {
                 DataSet dsJobPay = DoAsync(() => PAMModuleProxy.Service.GetJobsPayPlanInfo(Convert.ToInt32(_entityId))) as DataSet;
-                if (dsJobPay != null && dsJobPay.Tables[0].Rows.Count > 0)
+                if (dsJobPay != null)
                 {
                     dgvGoods.DataSource = dsJobPay.Tables[0];
                 }
@@ -428,11 +431,12 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 {
                     if (dgvGoods.CurrentCell != null)
                     {
-                        string goodsID = dgvGoods.Rows[e.Row.Index].Cells["GoodsID"].Value.ToString();
+                        // A row without a product ID (an unknown code) has no link to delete.
+                        string goodsID = dgvGoods.Rows[e.Row.Index].Cells["GoodsID"].Value + "";
                         // Only the first match is deleted, which assumes a product appears at most
                         // once per category. Delete marks rows as Deleted rather than removing
                         // them, so the save call still carries the removal.
-                        DataRow[] drr = dtAllData.Select(string.Format("WagesTypeID={0} and GoodsID={1}", _currentWagesTypeID,goodsID));
+                        DataRow[] drr = goodsID == "" ? new DataRow[0] : dtAllData.Select(string.Format("WagesTypeID={0} and GoodsID={1}", _currentWagesTypeID,goodsID));
                         if (drr.Length>0)
                         {
                             drr[0].Delete();

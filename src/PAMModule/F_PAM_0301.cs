@@ -236,6 +236,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             {
                 F_PAM_0302 F_PAM_0302_Form = new F_PAM_0302(Basics.BaseResources.Constant.FormMode.Add,null);
                 DialogResult result = F_PAM_0302_Form.ShowDialog();
+                F_PAM_0302_Form.Dispose();
                 if (result == DialogResult.OK)
                 {
                     // The list is reloaded with the current filter only when the dialog returns
@@ -262,6 +263,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     int payPlanID = Convert.ToInt32(currentRow.Cells["PayPlanID"].Value);
                     F_PAM_0103 F_PAM_0103_Form = new F_PAM_0103(Basics.BaseResources.Constant.FormMode.Edit, payPlanID);
                     DialogResult result = F_PAM_0103_Form.ShowDialog();
+                    F_PAM_0103_Form.Dispose();
                     if (result == DialogResult.OK)
                     {
                         btnSearch_Click(sender, e);
@@ -285,12 +287,14 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     // PieceTacticsID is a hidden column that holds the key passed to the edit
                     // dialog. The toolbar's edit button is wired to this handler.
                     F_PAM_0302 f = new F_PAM_0302(Basics.BaseResources.Constant.FormMode.Edit, Convert.ToInt32(this.dgvJobsPayPlan.CurrentRow.Cells["PieceTacticsID"].Value));
+                    this._selecedRow = this.dgvJobsPayPlan.CurrentRow.Index;
                     if (f.ShowDialog().Equals(DialogResult.OK))
                     {
                         // After a save, the list is reloaded and the row at the remembered
                         // position is selected again.
                         btnSearch_Click(sender, e);
                     }
+                    f.Dispose();
                 }
             }
             catch (Exception ex)

@@ -238,7 +238,9 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                         #endregion
                         #region 加载左右DataGridView
                         this.dgvWages.DataSource = this.DtLeftDataSource;
-                        this.dgvQualityWages.DataSource = this.DtRightDataSource;
+                        // The lower grid gets an empty copy, so the merge-back never deletes the
+                        // rows it is reading.
+                        this.dgvQualityWages.DataSource = this.DtRightDataSource.Copy();
                         #endregion
                     }
 
@@ -371,6 +373,17 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             {
                 if (this.dgvWages.CurrentCell != null)
                 {
+                    // When every band shown was deleted, the merge-back below is skipped, so the
+                    // stored bands of the wage row shown are deleted here; the default view still
+                    // carries the filter that built the grid's copy.
+                    DataTable DtShown = this.dgvQualityWages.DataSource as DataTable;
+                    if (DtShown != null && DtShown.Rows.Count == 0)
+                    {
+                        foreach (DataRow d in DtRightDataSource.Select(DtRightDataSource.DefaultView.RowFilter))
+                        {
+                            d.Delete();
+                        }
+                    }
                     if (dgvWages.Rows[this.dgvWages.CurrentCell.RowIndex].Cells["RowIndexFlag"].Value.ToString() != string.Empty)
                     {
                         _currentRowIndexFlag = Convert.ToInt32(dgvWages.Rows[this.dgvWages.CurrentCell.RowIndex].Cells["RowIndexFlag"].Value);
@@ -412,9 +425,9 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                                 {
                                     DataRow dr = DtRightDataSource.NewRow();
 
-                                    dr["QualityRate"] = DtCurrient.Rows[i]["QualityRate"].ToString();
-                                    dr["Balance"] = DtCurrient.Rows[i]["Balance"].ToString();
-                                    dr["QualityWages"] = DtCurrient.Rows[i]["QualityWages"].ToString();
+                                    dr["QualityRate"] = DtCurrient.Rows[i]["QualityRate"];
+                                    dr["Balance"] = DtCurrient.Rows[i]["Balance"];
+                                    dr["QualityWages"] = DtCurrient.Rows[i]["QualityWages"];
                                     // A row the user adds has no flag of its own, so it takes the
                                     // flag of the first row in the same copy.
                                     dr["RowIndexFlag"] = DtCurrient.Rows[i]["RowIndexFlag"].ToString() == "" ? Convert.ToInt32(DtCurrient.Rows[0]["RowIndexFlag"]) : Convert.ToInt32(DtCurrient.Rows[i]["RowIndexFlag"].ToString());
@@ -462,9 +475,9 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                                 if (DtCurrient.Rows[i]["QualityRate"].ToString() != "" || DtCurrient.Rows[i]["Balance"].ToString() != "")
                                 {
                                     DataRow dr = DtRightDataSource.NewRow();
-                                    dr["QualityRate"] = DtCurrient.Rows[i]["QualityRate"].ToString();
-                                    dr["Balance"] = DtCurrient.Rows[i]["Balance"].ToString();
-                                    dr["QualityWages"] = DtCurrient.Rows[i]["QualityWages"].ToString();
+                                    dr["QualityRate"] = DtCurrient.Rows[i]["QualityRate"];
+                                    dr["Balance"] = DtCurrient.Rows[i]["Balance"];
+                                    dr["QualityWages"] = DtCurrient.Rows[i]["QualityWages"];
                                     dr["RowIndexFlag"] = DtCurrient.Rows[i]["RowIndexFlag"].ToString() == "" ? Convert.ToInt32(DtCurrient.Rows[0]["RowIndexFlag"]) : Convert.ToInt32(DtCurrient.Rows[i]["RowIndexFlag"].ToString());
                                     DtRightDataSource.Rows.Add(dr);
                                 }
@@ -542,7 +555,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 //实体id
                 PieceworkEntity.PieceTacticsID = _PieceTacticsID;
                 //工资方案             
-                if (this.cmbPayPlan.SelectedValue.ToString() != "-1")
+                if (this.cmbPayPlan.SelectedValue != null && this.cmbPayPlan.SelectedValue.ToString() != "-1")
                 {
                     PieceworkEntity.PayPlanID = Convert.ToInt32(this.cmbPayPlan.SelectedValue);
                 }
@@ -591,12 +604,20 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                         if (DtRight.Rows[i]["QualityRate"].ToString() != "" || DtRight.Rows[i]["Balance"].ToString() != "")
                         {
                             DataRow dr = DtRightDataSource.NewRow();
-                            dr["QualityRate"] = DtRight.Rows[i]["QualityRate"].ToString();
-                            dr["Balance"] = DtRight.Rows[i]["Balance"].ToString();
-                            dr["QualityWages"] = DtRight.Rows[i]["QualityWages"].ToString();
+                            dr["QualityRate"] = DtRight.Rows[i]["QualityRate"];
+                            dr["Balance"] = DtRight.Rows[i]["Balance"];
+                            dr["QualityWages"] = DtRight.Rows[i]["QualityWages"];
                             dr["RowIndexFlag"] = DtRight.Rows[i]["RowIndexFlag"].ToString() == "" ? Convert.ToInt32(DtRight.Rows[0]["RowIndexFlag"]) : Convert.ToInt32(DtRight.Rows[i]["RowIndexFlag"].ToString());
                             DtRightDataSource.Rows.Add(dr);
                         }
+                    }
+                }
+                else if (DtRight != null)
+                {
+                    // Every band shown was deleted: the stored bands of the wage row shown go too.
+                    foreach (DataRow d in DtRightDataSource.Select(DtRightDataSource.DefaultView.RowFilter))
+                    {
+                        d.Delete();
                     }
                 }
 
@@ -980,7 +1001,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
 
                     object objRowIndexFlag = dr.Cells["RowIndexFlag"].Value;
 
-                    if (objRowIndexFlag !=null || objRowIndexFlag.ToString()!="")
+                    if (objRowIndexFlag !=null && objRowIndexFlag.ToString()!="")
                     {
                         // Every band of this wage row is repriced as the standard wage plus its
                         // difference. For example, a wage of 2.50 and a difference of -0.30 give
@@ -988,19 +1009,21 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                         DataRow[] drro = DtRightDataSource.Select("RowIndexFlag="+ objRowIndexFlag);
                         if (drro.Length > 0)
                         {
-                            int j = 0;
                             foreach (DataRow d in drro)
                             {
                                 d["QualityWages"] = Convert.ToDecimal(objValue) + (d["Balance"].ToString() == "" ? 0 : Convert.ToDecimal(d["Balance"]));
-                                // This writes to the grid rows in order from row 0. It matches
-                                // only while the grid shows exactly this wage row's bands, in
-                                // master-table order.
-                                dgvQualityWages.Rows[j].Cells["QualityWages"].Value = d["QualityWages"];
-
-                                j++;
                             }
                             // AcceptChanges also makes any rows deleted earlier permanent.
                             this.DtRightDataSource.AcceptChanges();
+                        }
+                        // The grid may hold bands added or deleted since the last merge-back, so
+                        // each of its rows of this wage row is repriced from its own difference.
+                        foreach (DataGridViewRow row in dgvQualityWages.Rows)
+                        {
+                            if (!row.IsNewRow && row.Cells["RowIndexFlag1"].Value + "" == objRowIndexFlag.ToString())
+                            {
+                                row.Cells["QualityWages"].Value = Convert.ToDecimal(objValue) + (row.Cells["Balance"].Value + "" == "" ? 0 : Convert.ToDecimal(row.Cells["Balance"].Value));
+                            }
                         }
     
                     }

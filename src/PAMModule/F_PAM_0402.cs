@@ -266,9 +266,9 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         }
 
         /// <summary>
-        /// Runs when the selected category changes. First it writes the right grid's rows back into
-        /// DtRightDataSource under the flag they carry, which is the category shown before. Then it
-        /// shows the newly selected category's rows.
+        /// Runs when the selected category changes, and before a save. First it writes the right
+        /// grid's rows back into DtRightDataSource under the flag they carry, which is the category
+        /// shown before. Then it shows the newly selected category's rows.
         /// </summary>
         private void dgvWagesType_SelectionChanged(object sender, EventArgs e)
         {
@@ -276,6 +276,17 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             {
                 if (dgvWages.CurrentCell != null)
                 {
+                    // When every threshold shown was deleted, the write-back below is skipped, so
+                    // the stored rows of the category shown are deleted here; the default view
+                    // still carries the filter that built the grid's copy.
+                    DataTable dtShown = this.dgvQualityWages.DataSource as DataTable;
+                    if (dtShown != null && dtShown.Rows.Count == 0)
+                    {
+                        foreach (DataRow row in this.DtRightDataSource.Select(this.DtRightDataSource.DefaultView.RowFilter))
+                        {
+                            row.Delete();
+                        }
+                    }
                     // A left row with an empty flag has no linked thresholds.
                     if (dgvWages.Rows[dgvWages.CurrentCell.RowIndex].Cells["RowIndexFlag"].Value.ToString() != String.Empty)
                     {
@@ -307,7 +318,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                                     if (dtQuality.Rows[i]["QualityRate"].ToString()!="" || dtQuality.Rows[i]["QualityReward"].ToString() != "")
                                     {
                                         DataRow row = this.DtRightDataSource.NewRow();
-                                        row["QualityRate"] = dtQuality.Rows[i]["QualityRate"].ToString();
+                                        row["QualityRate"] = dtQuality.Rows[i]["QualityRate"];
                                         row["QualityReward"] = dtQuality.Rows[i]["QualityReward"].ToString();
                                         row["RowIndexFlag"] = dtQuality.Rows[i]["RowIndexFlag"].ToString();
                                         this.DtRightDataSource.Rows.Add(row);
@@ -343,7 +354,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                                 if (dtQuality.Rows[i]["QualityRate"].ToString() != "" || dtQuality.Rows[i]["QualityReward"].ToString() != "")
                                 {
                                     DataRow row = this.DtRightDataSource.NewRow();
-                                    row["QualityRate"] = dtQuality.Rows[i]["QualityRate"].ToString();
+                                    row["QualityRate"] = dtQuality.Rows[i]["QualityRate"];
                                     row["QualityReward"] = dtQuality.Rows[i]["QualityReward"].ToString();
                                     row["RowIndexFlag"] = dtQuality.Rows[i]["RowIndexFlag"].ToString();
                                     this.DtRightDataSource.Rows.Add(row);
@@ -398,6 +409,8 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     return;
                 }
 
+                // The thresholds shown in the right grid are written back first.
+                dgvWagesType_SelectionChanged(sender, e);
                 DataTable dtLeft = this.dgvWages.DataSource as DataTable;
                 DataView dv = dtLeft.DefaultView;
                 // Left rows without a category are not saved.
@@ -421,7 +434,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 // 更新时必填
                 entity.QualityASSTacticsID = this._PieceTacticsID;
                 // -1 is the blank pay plan entry added on load.
-                if (cmbPayPlan.SelectedValue.ToString() != "-1")
+                if (cmbPayPlan.SelectedValue != null && cmbPayPlan.SelectedValue.ToString() != "-1")
                 {
                     entity.PayPlanID = Convert.ToInt32(this.cmbPayPlan.SelectedValue);
                 }
