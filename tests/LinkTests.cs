@@ -88,6 +88,29 @@ namespace Brisalin.IBOSS.PRD.Tests
         }
 
         [Fact]
+        public void ProductTypedBeforeChoosingACategoryIsLinkedOnceToTheFirstCategory()
+        {
+            Ui.Run(main =>
+            {
+                Ui.Menu(main, FormTitles.F_PAM_0201);
+                F_PAM_0201 list = Ui.Open<F_PAM_0201>();
+                Ui.When<F_PAM_0203>(dialog =>
+                {
+                    C_DataGridView goods = Ui.Get<C_DataGridView>(dialog, "dgvGoods");
+                    Assert.Equal(new[] { "G001" }, Ui.Column(goods, "GoodsCode"));
+                    Ui.Type(goods, goods.NewRowIndex, "GoodsCode", "G004");
+                    Assert.Equal("茶杯", goods.Rows[1].Cells["GoodsName"].Value);
+                    Ui.Click(dialog, "btnSave");
+                });
+                Ui.Click(list, "tsbtnAdd");
+                Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, FormTitles.F_PAM_0203_ADD, "保存") }, Ui.Messages);
+                C_DataGridView grid = Ui.Get<C_DataGridView>(list, "dgvJobsPayPlan");
+                Assert.Equal(new[] { "G001", "G002", "G003", "G004" }, Ui.Column(grid, "GoodsCode"));
+                Assert.Equal("杯类", grid.Rows[3].Cells["WagesTypeName"].Value);
+            });
+        }
+
+        [Fact]
         public void ProductLinkedTwiceIsRefused()
         {
             Ui.Run(main =>

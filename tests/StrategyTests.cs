@@ -96,6 +96,52 @@ namespace Brisalin.IBOSS.PRD.Tests
         }
 
         [Fact]
+        public void BandsTypedFirstAreKeptAndRepricedAfterADeletion()
+        {
+            Ui.Run(main =>
+            {
+                Ui.Menu(main, FormTitles.F_PAM_0301);
+                Ui.When<F_PAM_0302>(dialog =>
+                {
+                    C_DataGridView wages = Ui.Get<C_DataGridView>(dialog, "dgvWages");
+                    C_DataGridView quality = Ui.Get<C_DataGridView>(dialog, "dgvQualityWages");
+                    // 打开后先在质量区间表格输入两个区间，再换到另一工价行又换回
+                    Ui.ClickCell(quality, quality.NewRowIndex, "QualityRate");
+                    Ui.TypeKeys("90");
+                    Ui.Press(System.Windows.Forms.Keys.Tab);
+                    Ui.TypeKeys("0.5");
+                    Ui.Press(System.Windows.Forms.Keys.Tab);
+                    Ui.ClickCell(quality, quality.NewRowIndex, "QualityRate");
+                    Ui.TypeKeys("95");
+                    Ui.Press(System.Windows.Forms.Keys.Tab);
+                    Ui.TypeKeys("1");
+                    Ui.Press(System.Windows.Forms.Keys.Tab);
+                    Ui.ClickCell(wages, 1, "StandardWages");
+                    Ui.ClickCell(wages, 0, "StandardWages");
+                    Assert.Equal(new[] { 90m, 95m }, Ui.Column(quality, "QualityRate").Select(decimal.Parse));
+                    // 删除一个区间后改标准工价：剩下的区间按自己的差额重算
+                    Ui.DeleteRow(quality, 0);
+                    Ui.ClickCell(wages, 0, "StandardWages");
+                    Ui.TypeKeys("2");
+                    Ui.Press(System.Windows.Forms.Keys.Tab);
+                    Assert.Equal(new[] { 3m }, Ui.Column(quality, "QualityWages").Select(decimal.Parse));
+                    // 删除全部区间后换行；另一行的区间只填质量率
+                    Ui.DeleteRow(quality, 0);
+                    Ui.ClickCell(wages, 1, "StandardWages");
+                    Ui.ClickCell(quality, quality.NewRowIndex, "QualityRate");
+                    Ui.TypeKeys("80");
+                    Ui.ClickCell(wages, 0, "StandardWages");
+                    Assert.Empty(Ui.Column(quality, "QualityRate"));
+                    Ui.ClickCell(wages, 1, "StandardWages");
+                    Assert.Equal(new[] { 80m }, Ui.Column(quality, "QualityRate").Select(decimal.Parse));
+                    dialog.Close();
+                });
+                Ui.Click(Ui.Open<F_PAM_0301>(), "tsbtnAdd");
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
         public void PayPlanOfAnotherStrategyAndEmptyProcedureAreRefused()
         {
             Ui.Run(main =>
