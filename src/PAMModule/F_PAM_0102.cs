@@ -18,8 +18,8 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         private static F_PAM_0102 _instance;
 
         /// <summary>
-        /// Row index restored after each search; the edit button records the edited row, so the
-        /// reload after an edit selects it again.
+        /// Row index restored after each search; it stays 0 here since nothing in this file assigns
+        /// it, so a reload selects the first row.
         /// </summary>
         int _selecedRow;
 
@@ -217,7 +217,6 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     // PayPlanID comes from a hidden column; a null cell converts to 0, the same id
                     // the new-mode dialog is given.
                     int PayPlanID = Convert.ToInt32(dr.Cells["PayPlanID"].Value);
-                    _selecedRow = dr.Index;
                     //画面跳转设置
                     F_PAM_0103 FormEdit = new F_PAM_0103(Constant.FormMode.Edit,PayPlanID);
                     DialogResult result = FormEdit.ShowDialog();
