@@ -62,7 +62,7 @@ namespace Brisalin.IBOSS.PRD.Tests
                     Ui.Get<C_ComboBox>(dialog, "cmbPayPlan").SelectedValue = 1;
                     C_DataGridView wages = Ui.Get<C_DataGridView>(dialog, "dgvWages");
                     C_DataGridView quality = Ui.Get<C_DataGridView>(dialog, "dgvQualityWages");
-                    // 杯类：一行留空奖励率
+                    // 杯类：一行只填奖励金额，质量区间留空
                     Ui.Select(wages, 0);
                     Ui.Type(quality, quality.NewRowIndex, "QualityRate", "95");
                     Ui.Type(quality, 0, "QualityReward", "30");
