@@ -566,8 +566,8 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
             this.Name = "F_PAM_0501";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "行政奖惩";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_HR_1101_FormClosed);
-            this.Load += new System.EventHandler(this.F_HR_1101_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PAM_0501_FormClosed);
+            this.Load += new System.EventHandler(this.F_PAM_0501_Load);
             this.gbxCondition.ResumeLayout(false);
             this.gbxCondition.PerformLayout();
             this.tsrOperate.ResumeLayout(false);

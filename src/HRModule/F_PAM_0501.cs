@@ -49,7 +49,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
         /// </summary>
         /// <param name="sender">指出事件发送者</param>
         /// <param name="e">包含事件数据</param>
-        private void F_HR_1101_Load(object sender, System.EventArgs e)
+        private void F_PAM_0501_Load(object sender, System.EventArgs e)
         {
             try
             {
@@ -92,7 +92,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
         /// </summary>
         /// <param name="sender">指出事件发送者</param>
         /// <param name="e">包含事件数据</param>
-        private void F_HR_1101_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_PAM_0501_FormClosed(object sender, FormClosedEventArgs e)
         {
             // This releases the shared instance, so Instance creates a new form after a close.
             _instance = null;

@@ -241,7 +241,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.StatusSizingGrip = false;
             this.Text = "F_PAM_0502";
-            this.Load += new System.EventHandler(this.F_HR_1102_Load);
+            this.Load += new System.EventHandler(this.F_PAM_0502_Load);
             this.Controls.SetChildIndex(this.dkUserName, 0);
             this.Controls.SetChildIndex(this.btnSave, 0);
             this.Controls.SetChildIndex(this.btnCancel, 0);

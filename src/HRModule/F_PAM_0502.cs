@@ -44,7 +44,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
         /// <summary>
         /// 画面加载
         /// </summary>
-        private void F_HR_1102_Load(object sender, EventArgs e)
+        private void F_PAM_0502_Load(object sender, EventArgs e)
         {
             try
             {

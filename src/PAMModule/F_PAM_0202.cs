@@ -66,7 +66,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         /// <param name="sender">系统参数</param>
         /// <param name="e">系统参数</param>
-        private void F_MST_0403_Load(object sender, EventArgs e)
+        private void F_PAM_0202_Load(object sender, EventArgs e)
         {
             try
             {
@@ -97,7 +97,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         /// <param name="sender">系统参数</param>
         /// <param name="e">系统参数</param>
-        private void F_MST_0403_FormClosing(object sender, FormClosingEventArgs e)
+        private void F_PAM_0202_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -177,7 +177,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         /// <param name="sender">系统参数</param>
         /// <param name="e">系统参数</param>
-        private void F_MST_0403_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_PAM_0202_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The closed form is disposed, so the singleton is cleared and the next call to
             // Instance builds a new form.
@@ -189,7 +189,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         /// <param name="sender">系统参数</param>
         /// <param name="e">系统参数</param>
-        private void dgvDataJobs_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void dgvWagesType_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
             // New rows start as active. 1 matches the column's TrueValue of "1", and an active row
             // also passes the "ValueFlag=1" filter.
@@ -201,7 +201,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         /// <param name="sender">系统参数</param>
         /// <param name="e">系统参数</param>
-        private void dgvDataJobs_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        private void dgvWagesType_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             try
             {
@@ -220,7 +220,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         /// <param name="sender">系统参数</param>
         /// <param name="e">系统参数</param>
-        private void dgvDataJobs_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        private void dgvWagesType_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             try
             {
@@ -270,7 +270,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         /// <param name="sender">系统参数</param>
         /// <param name="e">系统参数</param>
-        private void dgvDataJobs_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvWagesType_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -287,7 +287,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         /// <param name="sender">系统参数</param>
         /// <param name="e">系统参数</param>
-        private void dgvDataJobs_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgvWagesType_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             try
             {
@@ -332,7 +332,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         /// <param name="sender">系统参数</param>
         /// <param name="e">系统参数</param>
-        private void dgvDataJobs_RowValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvWagesType_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -364,11 +364,11 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         }
 
         /// <summary>
-        /// dgvDataJobs_UserAddedRow 事件
+        /// dgvWagesType_UserAddedRow 事件
         /// </summary>
         /// <param name="sender">系统参数</param>
         /// <param name="e">系统参数</param>
-        private void dgvDataJobs_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        private void dgvWagesType_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             dgvWagesType.IsSetInputColumnsColor = true;
         }
@@ -439,7 +439,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         /// <param name="sender">系统参数</param>
         /// <param name="e">系统参数</param>
-        private void dgvDataJobs_Sorted(object sender, EventArgs e)
+        private void dgvWagesType_Sorted(object sender, EventArgs e)
         {
             dgvWagesType.IsSetInputColumnsColor = true;
         }
@@ -687,14 +687,14 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.dgvWagesType.Tag = true;
             this.dgvWagesType.TotalSumColumns = null;
             this.dgvWagesType.ViewRowFilter = "";
-            this.dgvWagesType.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvDataJobs_CellValidating);
-            this.dgvWagesType.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataJobs_CellValidated);
-            this.dgvWagesType.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvDataJobs_RowValidating);
-            this.dgvWagesType.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDataJobs_RowValidated);
-            this.dgvWagesType.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataJobs_DefaultValuesNeeded);
-            this.dgvWagesType.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvDataJobs_EditingControlShowing);
-            this.dgvWagesType.Sorted += new System.EventHandler(this.dgvDataJobs_Sorted);
-            this.dgvWagesType.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvDataJobs_UserAddedRow);
+            this.dgvWagesType.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvWagesType_CellValidating);
+            this.dgvWagesType.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvWagesType_CellValidated);
+            this.dgvWagesType.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvWagesType_RowValidating);
+            this.dgvWagesType.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvWagesType_RowValidated);
+            this.dgvWagesType.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvWagesType_DefaultValuesNeeded);
+            this.dgvWagesType.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvWagesType_EditingControlShowing);
+            this.dgvWagesType.Sorted += new System.EventHandler(this.dgvWagesType_Sorted);
+            this.dgvWagesType.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvWagesType_UserAddedRow);
             // 
             // btnCancel
             // 
@@ -791,9 +791,9 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.StatusBackColor = System.Drawing.SystemColors.Window;
             this.StatusSizingGrip = false;
             this.Text = "工价分类";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.F_MST_0403_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_MST_0403_FormClosed);
-            this.Load += new System.EventHandler(this.F_MST_0403_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.F_PAM_0202_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PAM_0202_FormClosed);
+            this.Load += new System.EventHandler(this.F_PAM_0202_Load);
             this.Controls.SetChildIndex(this.dgvWagesType, 0);
             this.Controls.SetChildIndex(this.btnSave, 0);
             this.Controls.SetChildIndex(this.btnCancel, 0);

@@ -76,7 +76,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// <summary>
         /// 画面加载事件
         /// </summary>
-        private void F_MST_0702_Load(object sender, EventArgs e)
+        private void F_PAM_0203_Load(object sender, EventArgs e)
         {
             try
             {
@@ -146,7 +146,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// <summary>
         /// 关闭窗体
         /// </summary>
-        private void F_MST_0702_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_PAM_0203_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The form disposes itself once closed, so it cannot be shown again after closing.
             this.Dispose();
@@ -758,7 +758,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.StartPosition = FormStartPosition.CenterScreen;
             this.StatusSizingGrip = false;
             this.Text = "新建、编辑产品工价分类";
-            this.Load += new EventHandler(this.F_MST_0702_Load);
+            this.Load += new EventHandler(this.F_PAM_0203_Load);
             this.Controls.SetChildIndex(this.splitContainer1, 0);
             this.Controls.SetChildIndex(this.btnSave, 0);
             this.Controls.SetChildIndex(this.btnCancel, 0);

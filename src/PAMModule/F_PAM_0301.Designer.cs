@@ -419,8 +419,8 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.Controls.Add(this.gbxCondition);
             this.Name = "F_PAM_0301";
             this.Text = "计件工资策略";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PAM_0201_FormClosed);
-            this.Load += new System.EventHandler(this.F_PAM_0201_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PAM_0301_FormClosed);
+            this.Load += new System.EventHandler(this.F_PAM_0301_Load);
             this.gbxCondition.ResumeLayout(false);
             this.gbxCondition.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvJobsPayPlan)).EndInit();

@@ -76,7 +76,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// <summary> 
         /// 界面初期化时的处理
         /// </summary> 
-		private void F_PAM_0201_Load(object sender, EventArgs e)
+		private void F_PAM_0301_Load(object sender, EventArgs e)
 		{
             // 设置为不自动生成列
             this.dgvJobsPayPlan.AutoGenerateColumns = false;
@@ -222,7 +222,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
 		/// <summary>
         /// 画面关闭时的判断处理
         /// </summary>
-		private void F_PAM_0201_FormClosed(object sender, FormClosedEventArgs e)
+		private void F_PAM_0301_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			// Clears the instance so the next Instance call builds a new form, because a closed
 			// form cannot be shown again.

@@ -172,7 +172,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.dgvWages.VirtualMode = true;
             this.dgvWages.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvWages_CellValidated);
             this.dgvWages.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvWages_CellValidating);
-            this.dgvWages.SelectionChanged += new System.EventHandler(this.dgvWagesType_SelectionChanged);
+            this.dgvWages.SelectionChanged += new System.EventHandler(this.dgvWages_SelectionChanged);
             // 
             // WagesTypeID
             // 
@@ -422,8 +422,8 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.dgvQualityWages.VirtualMode = true;
             this.dgvQualityWages.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvQualityWages_CellValidated);
             this.dgvQualityWages.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvQualityWages_CellValidating);
-            this.dgvQualityWages.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvWages_UserAddedRow);
-            this.dgvQualityWages.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dgvGoods_UserDeletingRow);
+            this.dgvQualityWages.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvQualityWages_UserAddedRow);
+            this.dgvQualityWages.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dgvQualityWages_UserDeletingRow);
             // 
             // QualityRate
             // 
@@ -925,7 +925,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.StatusSizingGrip = false;
             this.Text = "新建、编辑计件工资策略";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.F_MST_0702_Load);
+            this.Load += new System.EventHandler(this.F_PAM_0302_Load);
             this.Shown += new System.EventHandler(this.F_PAM_0302_Shown);
             this.Controls.SetChildIndex(this.splitContainer1, 0);
             this.Controls.SetChildIndex(this.btnSave, 0);

@@ -157,7 +157,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// <summary>
         /// 初始化
         /// </summary>
-        private void F_MST_0702_Load(object sender, EventArgs e)
+        private void F_PAM_0302_Load(object sender, EventArgs e)
         {
             try
             {
@@ -269,7 +269,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// <summary>
         /// 释放资源
         /// </summary>
-        private void F_MST_0702_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_PAM_0302_FormClosed(object sender, FormClosedEventArgs e)
         {
             this.Dispose();
         }
@@ -367,7 +367,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// <summary>
         /// dgvWages_SelectionChanged
         /// </summary>
-        private void dgvWagesType_SelectionChanged(object sender, EventArgs e)
+        private void dgvWages_SelectionChanged(object sender, EventArgs e)
         {
             try
             {
@@ -875,18 +875,18 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         #endregion
 
         /// <summary>
-        ///  dgvGoods_UserDeletingRow
+        ///  dgvQualityWages_UserDeletingRow
         /// </summary>
-        private void dgvGoods_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
+        private void dgvQualityWages_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
 
         }        
        
 
         /// <summary>
-        /// dgvWages_UserAddedRow
+        /// dgvQualityWages_UserAddedRow
         /// </summary>
-        private void dgvWages_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        private void dgvQualityWages_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
 
 

@@ -139,7 +139,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         #endregion
 
         #region 画面加载
-        private void F_MST_0702_Load(object sender, EventArgs e)
+        private void F_PAM_0402_Load(object sender, EventArgs e)
         {
             try
             {
@@ -260,7 +260,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         #endregion
 
         #region Gird
-        private void dgvGoods_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgvQualityWages_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
            
         }
@@ -270,7 +270,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// grid's rows back into DtRightDataSource under the flag they carry, which is the category
         /// shown before. Then it shows the newly selected category's rows.
         /// </summary>
-        private void dgvWagesType_SelectionChanged(object sender, EventArgs e)
+        private void dgvWages_SelectionChanged(object sender, EventArgs e)
         {
             try
             {
@@ -410,7 +410,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 }
 
                 // The thresholds shown in the right grid are written back first.
-                dgvWagesType_SelectionChanged(sender, e);
+                dgvWages_SelectionChanged(sender, e);
                 DataTable dtLeft = this.dgvWages.DataSource as DataTable;
                 DataView dv = dtLeft.DefaultView;
                 // Left rows without a category are not saved.
@@ -750,7 +750,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.dgvWages.TotalSumColumns = null;
             this.dgvWages.ViewRowFilter = "";
             this.dgvWages.VirtualMode = true;
-            this.dgvWages.SelectionChanged += new EventHandler(this.dgvWagesType_SelectionChanged);
+            this.dgvWages.SelectionChanged += new EventHandler(this.dgvWages_SelectionChanged);
             this.dgvWages.UserDeletingRow += new DataGridViewRowCancelEventHandler(this.dgvGoods_UserDeletingRow);
             // 
             // WagesTypeID
@@ -838,7 +838,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.dgvQualityWages.TotalSumColumns = null;
             this.dgvQualityWages.ViewRowFilter = "";
             this.dgvQualityWages.VirtualMode = true;
-            this.dgvQualityWages.CellBeginEdit += new DataGridViewCellCancelEventHandler(this.dgvGoods_CellBeginEdit);
+            this.dgvQualityWages.CellBeginEdit += new DataGridViewCellCancelEventHandler(this.dgvQualityWages_CellBeginEdit);
             this.dgvQualityWages.CellValidated += new DataGridViewCellEventHandler(this.dgvQualityWages_CellValidated);
             this.dgvQualityWages.CellValidating += new DataGridViewCellValidatingEventHandler(this.dgvQualityWages_CellValidating);
             this.dgvQualityWages.UserDeletingRow += new DataGridViewRowCancelEventHandler(this.dgvGoods_UserDeletingRow);
@@ -1045,7 +1045,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.Name = "F_PAM_0402";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "新建、编辑产品品质、奖励";
-            this.Load += new EventHandler(this.F_MST_0702_Load);
+            this.Load += new EventHandler(this.F_PAM_0402_Load);
             this.Shown += new EventHandler(this.F_PAM_0402_Shown);
             this.Controls.SetChildIndex(this.splitContainer1, 0);
             this.Controls.SetChildIndex(this.btnSave, 0);

@@ -108,7 +108,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule {
             this.btnChange.TabIndex = 28;
             this.btnChange.Text = "调整(&C)";
             this.btnChange.UseVisualStyleBackColor = false;
-            this.btnChange.Click += new System.EventHandler(this.btnSearch_Click_1);
+            this.btnChange.Click += new System.EventHandler(this.btnChange_Click);
             // 
             // btnSearch
             // 
@@ -391,8 +391,8 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule {
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "工资调整";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PAM_0201_FormClosed);
-            this.Load += new System.EventHandler(this.F_PAM_0201_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PAM_0603_FormClosed);
+            this.Load += new System.EventHandler(this.F_PAM_0603_Load);
             this.Shown += new System.EventHandler(this.F_PAM_0603_Shown);
             this.gbxCondition.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvPayroll)).EndInit();

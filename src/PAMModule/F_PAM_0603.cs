@@ -52,7 +52,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule {
 
         #region Methods
 
-        private void F_PAM_0201_Load(object sender, EventArgs e) {
+        private void F_PAM_0603_Load(object sender, EventArgs e) {
 
             this.dgvPayroll.AutoGenerateColumns = false;
             var datetimeNow = DateTime.Now.Date;
@@ -73,12 +73,12 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule {
             
         }
 
-        private void F_PAM_0201_FormClosed(object sender, FormClosedEventArgs e) {
+        private void F_PAM_0603_FormClosed(object sender, FormClosedEventArgs e) {
 
             _instance = null;
         }
 
-        private void btnSearch_Click_1(object sender, EventArgs e) {
+        private void btnChange_Click(object sender, EventArgs e) {
 
             try {
 
