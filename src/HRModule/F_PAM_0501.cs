@@ -39,7 +39,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
         public F_PAM_0501()
         {
             this.InitializeComponent();
-            this.SetFromTitleInfo();//显示按钮汉字
+            this.SetFormTitleInfo();//显示按钮汉字
             this.SetToolStripButtonEnable();//按钮状态设置设置
         }
         #endregion
@@ -340,7 +340,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
         /// <summary>
         /// 对画面的标题栏、按钮表示名初始化
         /// </summary>
-        private void SetFromTitleInfo()
+        private void SetFormTitleInfo()
         {
             // The captions set in the designer are overwritten here by the shared resource texts.
             // The group box loses its "▼" suffix.

@@ -38,7 +38,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
             // 1 are also selectable; must run after InitializeComponent or the designer value
             // would win.
             this.dkUserName.WhereCondition = "(StaffStatus = 1 Or StaffStatus = 2) AND ValueFlag = 1";// 有效的历史员工也可以选择
-            SetFromTitleInfo();
+            SetFormTitleInfo();
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
         /// <summary>
         /// 设置表头文本
         /// </summary>
-        private void SetFromTitleInfo()
+        private void SetFormTitleInfo()
         {
             // 判断窗体模式
             if (_editStatus == Constant.FormMode.Add)

@@ -21,7 +21,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// Row index restored after each search; it stays 0 here since nothing in this file assigns
         /// it, so a reload selects the first row.
         /// </summary>
-        int _selecedRow;
+        int _selectedRow;
 
         /// <summary>
         /// 生成本窗体的实例
@@ -67,7 +67,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             try
             {
                 //取得查询前选中行列号
-                int pos = _selecedRow;
+                int pos = _selectedRow;
                 
                 btnSearch.Enabled = false;
                 btnClearCondition.Enabled = false;

@@ -16,7 +16,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// form rather than reusing a closed one.
         /// </summary>
         private static F_PAM_0201 _instance = null;
-        private int _selecedRow;
+        private int _selectedRow;
 
        
 
@@ -68,7 +68,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             {
                 // The earlier row position is read before the grid is rebound, so the refreshed
                 // list can reselect it; a negative value skips reselection.
-                int grid_currRow = this._selecedRow;
+                int grid_currRow = this._selectedRow;
 
                 string wagesTypeName = txtWagesTypeName.Text.Trim();
 

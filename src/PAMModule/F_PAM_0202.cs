@@ -24,7 +24,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// <summary>
         /// 单身
         /// </summary>
-        private DataTable _dtSourse;
+        private DataTable _dtSource;
         #endregion
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 dgvWagesType.AutoGenerateColumns = false;
 
                 // The data must be loaded before the refresh, because the refresh sets the filter
-                // on _dtSourse.
+                // on _dtSource.
                 GetAllWagesType();
 
                 this.RefreshDataGridViewData();
@@ -144,7 +144,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                             this.btnSave.Enabled = false;
                             // AcceptChanges marks every row unchanged, so the next close attempt
                             // finds nothing to save and does not ask again.
-                            _dtSourse.AcceptChanges();
+                            _dtSource.AcceptChanges();
                             return;
                         }
                         else if (Convert.ToInt32(_result) == -3)
@@ -383,9 +383,9 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             try
             {
                 //判断工价分类名称是否为空和是否正常
-                int _result = Conservation();
-                // 2 is the empty-name code from Conservation. Nothing is sent to the server in
-                // that case.
+                int _result = CheckWagesTypeNameEmpty();
+                // 2 is the empty-name code from CheckWagesTypeNameEmpty. Nothing is sent to the server
+                // in that case.
                 if (_result == 2)
                 {
                     MessageBox.Show(string.Format(Messages.MSG_CMN_W005, "工价分类名称"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -398,21 +398,21 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 btnSave.Enabled = false;
                 this.btnCancel.Enabled = false;
 
-                int _wagesType = (int)DoAsync(SavetJobsData);
+                int _saveResult = (int)DoAsync(SavetJobsData);
 
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 // On this path only 2 counts as success and 1 means a duplicate name. Any other
                 // value is reported as a failed save.
-                if (_wagesType == 2)
+                if (_saveResult == 2)
                 {
                     MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "工价分类", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // The table is accepted only after a successful save, so failed rows stay
                     // marked as changed and can be saved again.
-                    _dtSourse.AcceptChanges();
+                    _dtSource.AcceptChanges();
                     this.btnSave.Enabled = false;
                 }
-                else if (_wagesType == 1)
+                else if (_saveResult == 1)
                 {
                     MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "工价分类名称"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // After a duplicate the save button stays enabled, so the user can correct the
@@ -485,7 +485,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 });
                 // Only the first table of the returned set is used as the grid's source. Every
                 // later save and change check works on this same instance.
-                _dtSourse = ds.Tables[0];
+                _dtSource = ds.Tables[0];
             }
             catch (Exception ex)
             {
@@ -505,16 +505,16 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     // The filter is applied to the table's DefaultView, which the grid displays.
                     // Inactive rows are hidden but stay in the table and are still sent when
                     // saving.
-                    _dtSourse.DefaultView.RowFilter = "ValueFlag=1";
+                    _dtSource.DefaultView.RowFilter = "ValueFlag=1";
                 }
                 else
                 {
                     // A null filter shows every row, including inactive ones.
-                    _dtSourse.DefaultView.RowFilter = null;
+                    _dtSource.DefaultView.RowFilter = null;
                 }
                 // Binding the table rather than a fresh load keeps unsaved edits when the checkbox
                 // is toggled.
-                dgvWagesType.DataSource = _dtSourse;
+                dgvWagesType.DataSource = _dtSource;
                 // A refresh starts with saving disabled. Callers such as the checkbox handler
                 // recompute the state afterwards from the table's changes.
                 this.btnSave.Enabled = false;
@@ -567,7 +567,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// 保存数据验证工价分类名称为空
         /// </summary>
         /// <returns>表格行列数据是否为空状态</returns>
-        private int Conservation()
+        private int CheckWagesTypeNameEmpty()
         {
             // Returns 2 when any row has an empty name, otherwise 0.
             int _type = 0;

@@ -25,7 +25,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// <summary>
         /// Row index to reselect after a reload. The value 0 selects the first row.
         /// </summary>
-        private int _selecedRow = 0;
+        private int _selectedRow = 0;
 
         #endregion
 
@@ -114,25 +114,25 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
 			{
 				// Taken before the grid is rebound, so the same position can be selected again
 				// once the list is reloaded.
-				int selecedRow = this._selecedRow;
+				int selectedRow = this._selectedRow;
                 
 				// 查询开始前，关闭查询和清空条件两个按钮，以免重复提交
 				this.btnSearch.Enabled = false;
 				this.btnClearCondition.Enabled = false;
 
-				PieceworkEntity pieceworkEndit =new PieceworkEntity();
+				PieceworkEntity searchEntity =new PieceworkEntity();
 
-                pieceworkEndit.PayPlanName = this.txtName.Text.Trim();
+                searchEntity.PayPlanName = this.txtName.Text.Trim();
                 // The blank entry shows "" as its text, so in that case PayPlanID keeps the
                 // entity's default and no pay plan filter is sent.
                 if (this.cmbPayPlan.Text != "")
                 {
-                pieceworkEndit.PayPlanID = Convert.ToInt32(this.cmbPayPlan.SelectedValue);
+                searchEntity.PayPlanID = Convert.ToInt32(this.cmbPayPlan.SelectedValue);
                 }
 
                 DataSet ds = (DataSet)this.DoAsync(delegate()
                 {
-                    return PAMModuleProxy.Service.GetPieceworkData(pieceworkEndit);
+                    return PAMModuleProxy.Service.GetPieceworkData(searchEntity);
                 });
 
                 // 查询结束，无论结果如何，都打开查询和清空条件两个按钮
@@ -157,11 +157,11 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                         {
                             // 修改之后保持选中状态
 
-                            if (selecedRow >= 0)
+                            if (selectedRow >= 0)
                             {
                                 // If the list got shorter, the last row is selected instead. For
                                 // example, with index 4 and 3 rows returned, row 2 is selected.
-                                if (selecedRow >= ds.Tables[0].Rows.Count)
+                                if (selectedRow >= ds.Tables[0].Rows.Count)
                                 {
                                     this.dgvJobsPayPlan.Rows[this.dgvJobsPayPlan.Rows.Count - 1].Selected = true;
 
@@ -171,9 +171,9 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                                 }
                                 else
                                 {
-                                    this.dgvJobsPayPlan.Rows[selecedRow].Selected = true;
+                                    this.dgvJobsPayPlan.Rows[selectedRow].Selected = true;
 
-                                    this.dgvJobsPayPlan.CurrentCell = this.dgvJobsPayPlan.Rows[selecedRow].Cells["PayPlanName"];
+                                    this.dgvJobsPayPlan.CurrentCell = this.dgvJobsPayPlan.Rows[selectedRow].Cells["PayPlanName"];
                                 }
                             }
                         }
@@ -287,7 +287,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     // PieceTacticsID is a hidden column that holds the key passed to the edit
                     // dialog. The toolbar's edit button is wired to this handler.
                     F_PAM_0302 f = new F_PAM_0302(Basics.BaseResources.Constant.FormMode.Edit, Convert.ToInt32(this.dgvJobsPayPlan.CurrentRow.Cells["PieceTacticsID"].Value));
-                    this._selecedRow = this.dgvJobsPayPlan.CurrentRow.Index;
+                    this._selectedRow = this.dgvJobsPayPlan.CurrentRow.Index;
                     if (f.ShowDialog().Equals(DialogResult.OK))
                     {
                         // After a save, the list is reloaded and the row at the remembered

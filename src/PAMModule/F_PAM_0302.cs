@@ -405,32 +405,32 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
 
 
                         //右边绑定数据
-                        DataTable DtCurrient = this.dgvQualityWages.DataSource as DataTable;  //当前的右边Table
+                        DataTable DtCurrent = this.dgvQualityWages.DataSource as DataTable;  //当前的右边Table
                       
-                        if (DtCurrient != null && DtCurrient.Rows.Count > 0)
+                        if (DtCurrent != null && DtCurrent.Rows.Count > 0)
                         {
                             //总质量工价赋给最大表
-                            DataRow[] drr = DtRightDataSource.Select("RowIndexFlag=" + (DtCurrient.Rows[0]["RowIndexFlag"].ToString() == "" ? _currentRowIndexFlag : Convert.ToInt32(DtCurrient.Rows[0]["RowIndexFlag"].ToString())));
+                            DataRow[] drr = DtRightDataSource.Select("RowIndexFlag=" + (DtCurrent.Rows[0]["RowIndexFlag"].ToString() == "" ? _currentRowIndexFlag : Convert.ToInt32(DtCurrent.Rows[0]["RowIndexFlag"].ToString())));
                             foreach (DataRow d in drr)
                             {
                                 d.Delete();
                             }
                        
-                            for (int i = 0; i < DtCurrient.Rows.Count; i++)
+                            for (int i = 0; i < DtCurrent.Rows.Count; i++)
                             {
                                 // A band row whose quality rate and difference are both blank is
                                 // not kept, so an untouched empty grid row never reaches the
                                 // master table.
-                                if (DtCurrient.Rows[i]["QualityRate"].ToString() != "" || DtCurrient.Rows[i]["Balance"].ToString() != "")
+                                if (DtCurrent.Rows[i]["QualityRate"].ToString() != "" || DtCurrent.Rows[i]["Balance"].ToString() != "")
                                 {
                                     DataRow dr = DtRightDataSource.NewRow();
 
-                                    dr["QualityRate"] = DtCurrient.Rows[i]["QualityRate"];
-                                    dr["Balance"] = DtCurrient.Rows[i]["Balance"];
-                                    dr["QualityWages"] = DtCurrient.Rows[i]["QualityWages"];
+                                    dr["QualityRate"] = DtCurrent.Rows[i]["QualityRate"];
+                                    dr["Balance"] = DtCurrent.Rows[i]["Balance"];
+                                    dr["QualityWages"] = DtCurrent.Rows[i]["QualityWages"];
                                     // A row the user adds has no flag of its own, so it takes the
                                     // flag of the first row in the same copy.
-                                    dr["RowIndexFlag"] = DtCurrient.Rows[i]["RowIndexFlag"].ToString() == "" ? Convert.ToInt32(DtCurrient.Rows[0]["RowIndexFlag"]) : Convert.ToInt32(DtCurrient.Rows[i]["RowIndexFlag"].ToString());
+                                    dr["RowIndexFlag"] = DtCurrent.Rows[i]["RowIndexFlag"].ToString() == "" ? Convert.ToInt32(DtCurrent.Rows[0]["RowIndexFlag"]) : Convert.ToInt32(DtCurrent.Rows[i]["RowIndexFlag"].ToString());
                                     DtRightDataSource.Rows.Add(dr);
                                 }
                             }
@@ -457,28 +457,28 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                         DataTable DtBindRight = this.DtRightDataSource;
 
                         //右边绑定数据
-                        DataTable DtCurrient = this.dgvQualityWages.DataSource as DataTable;  //当前的右边Table
+                        DataTable DtCurrent = this.dgvQualityWages.DataSource as DataTable;  //当前的右边Table
                        
 
-                        if (DtCurrient != null && DtCurrient.Rows.Count > 0)
+                        if (DtCurrent != null && DtCurrent.Rows.Count > 0)
                         {
 
                             //总质量工价赋给最大表
-                            DataRow[] drr = DtRightDataSource.Select("RowIndexFlag=" + (DtCurrient.Rows[0]["RowIndexFlag"].ToString() == "" ? _currentRowIndexFlag : Convert.ToInt32(DtCurrient.Rows[0]["RowIndexFlag"].ToString())));
+                            DataRow[] drr = DtRightDataSource.Select("RowIndexFlag=" + (DtCurrent.Rows[0]["RowIndexFlag"].ToString() == "" ? _currentRowIndexFlag : Convert.ToInt32(DtCurrent.Rows[0]["RowIndexFlag"].ToString())));
                             foreach (DataRow d in drr)
                             {
                                 d.Delete();
                             }
                         
-                            for (int i = 0; i < DtCurrient.Rows.Count; i++)
+                            for (int i = 0; i < DtCurrent.Rows.Count; i++)
                             {
-                                if (DtCurrient.Rows[i]["QualityRate"].ToString() != "" || DtCurrient.Rows[i]["Balance"].ToString() != "")
+                                if (DtCurrent.Rows[i]["QualityRate"].ToString() != "" || DtCurrent.Rows[i]["Balance"].ToString() != "")
                                 {
                                     DataRow dr = DtRightDataSource.NewRow();
-                                    dr["QualityRate"] = DtCurrient.Rows[i]["QualityRate"];
-                                    dr["Balance"] = DtCurrient.Rows[i]["Balance"];
-                                    dr["QualityWages"] = DtCurrient.Rows[i]["QualityWages"];
-                                    dr["RowIndexFlag"] = DtCurrient.Rows[i]["RowIndexFlag"].ToString() == "" ? Convert.ToInt32(DtCurrient.Rows[0]["RowIndexFlag"]) : Convert.ToInt32(DtCurrient.Rows[i]["RowIndexFlag"].ToString());
+                                    dr["QualityRate"] = DtCurrent.Rows[i]["QualityRate"];
+                                    dr["Balance"] = DtCurrent.Rows[i]["Balance"];
+                                    dr["QualityWages"] = DtCurrent.Rows[i]["QualityWages"];
+                                    dr["RowIndexFlag"] = DtCurrent.Rows[i]["RowIndexFlag"].ToString() == "" ? Convert.ToInt32(DtCurrent.Rows[0]["RowIndexFlag"]) : Convert.ToInt32(DtCurrent.Rows[i]["RowIndexFlag"].ToString());
                                     DtRightDataSource.Rows.Add(dr);
                                 }
                             }
@@ -686,9 +686,9 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 {
                     // For a -1 result, all strategies are fetched with an empty name filter so the
                     // name of the strategy that already owns the chosen pay plan can be shown.
-                    PieceworkEntity pieceworkEndit = new PieceworkEntity();
-                    pieceworkEndit.PayPlanName = "";
-                    DataSet ds = (DataSet)this.DoAsync(new BaseAsyncMethod(() => { return PAMModuleProxy.Service.GetPieceworkData(pieceworkEndit); }));
+                    PieceworkEntity searchEntity = new PieceworkEntity();
+                    searchEntity.PayPlanName = "";
+                    DataSet ds = (DataSet)this.DoAsync(new BaseAsyncMethod(() => { return PAMModuleProxy.Service.GetPieceworkData(searchEntity); }));
                     DataRow[] dr = ds.Tables[0].Select("PayPlanID=" + this.cmbPayPlan.SelectedValue.ToString());
                     string message = string.Format("工资方案【{0}】已属于计件工资策略【{1}】，不能再被选择。", this.cmbPayPlan.Text, dr[0]["PieceTacticsName"].ToString());
                     MessageBox.Show(message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -88,7 +88,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         private int _currentRowIndexFlag = 0;
         private int _currentStandardWages=0;
-        private int? _PieceTacticsID = null;
+        private int? _QualityASSTacticsID = null;
         #endregion
 
         #region 控件
@@ -123,7 +123,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this._entityId = entityId;
             // The same id is used for loading in BindData and is sent back as QualityASSTacticsID
             // on save.
-            this._PieceTacticsID = entityId;
+            this._QualityASSTacticsID = entityId;
             if (this._formType == Constant.FormMode.Add)
             {
                 this.Text = FormTitles.F_PAM_0402_ADD;
@@ -432,7 +432,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
 
                 QualityASS entity = new QualityASS();
                 // 更新时必填
-                entity.QualityASSTacticsID = this._PieceTacticsID;
+                entity.QualityASSTacticsID = this._QualityASSTacticsID;
                 // -1 is the blank pay plan entry added on load.
                 if (cmbPayPlan.SelectedValue != null && cmbPayPlan.SelectedValue.ToString() != "-1")
                 {
@@ -521,7 +521,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             {
                 DataSet ds = (DataSet)DoAsync(new BaseAsyncMethod(() =>
                 {
-                    return PAMModuleProxy.Service.GetQualityASSByID(Convert.ToInt32(_PieceTacticsID));
+                    return PAMModuleProxy.Service.GetQualityASSByID(Convert.ToInt32(_QualityASSTacticsID));
                 }));
                 if (ds != null && ds.Tables[0].Rows.Count > 0)
                 {

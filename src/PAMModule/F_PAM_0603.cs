@@ -16,7 +16,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule {
 
         private static F_PAM_0603 _instance = null;
 
-        private int _selecedRow = ( -1 );
+        private int _selectedRow = ( -1 );
 
         #endregion
 
@@ -114,11 +114,11 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule {
                 if (this.dgvPayroll.CurrentCell != null)
                 {
                     // Remembered so a later reload can return to the same row.
-                    this._selecedRow = this.dgvPayroll.CurrentCell.RowIndex;
+                    this._selectedRow = this.dgvPayroll.CurrentCell.RowIndex;
                     // StaffID and YYYYMM are hidden or read-only columns kept in the grid so each
                     // row can be matched to its record on the server.
-                    var staffid = Convert.ToInt32(this.dgvPayroll.Rows[this._selecedRow].Cells["staffid"].Value.ToString());
-                    var yyyymm = this.dgvPayroll.Rows[this._selecedRow].Cells["YYYYMM"].Value.ToString();
+                    var staffid = Convert.ToInt32(this.dgvPayroll.Rows[this._selectedRow].Cells["staffid"].Value.ToString());
+                    var yyyymm = this.dgvPayroll.Rows[this._selectedRow].Cells["YYYYMM"].Value.ToString();
 
                     var dt = (DataSet)this.DoAsync(() =>
                     {
@@ -150,7 +150,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule {
 
                 // The index is captured before the reload because rebinding the grid changes the
                 // current cell.
-                var index = this._selecedRow;
+                var index = this._selectedRow;
 
                 this.btnSearch.Enabled = false;
 
