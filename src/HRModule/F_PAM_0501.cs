@@ -431,7 +431,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
         public DataTable DataDictionaryInfo()
         {
 
-            DataTable dt = (DataTable)this.DoAsync(() => CommonModuleProxy.Service.GetDataDictionaryByType(Constant.ASE_ASE001));
+            DataTable dt = this.DoAsync(() => CommonModuleProxy.Service.GetDataDictionaryByType(Constant.ASE_ASE001));
 
 
             DataRow dr = dt.NewRow();

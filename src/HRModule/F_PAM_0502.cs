@@ -63,10 +63,10 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
                 if (_editStatus == Constant.FormMode.Edit)
                 {
                     // 取得编号相关的数据详细信息
-                    ServiceResultEntity result = (ServiceResultEntity)this.DoAsync(GetDataInfo);
+                    ServiceResultEntity result = this.DoAsync(GetDataInfo);
                     // On a non-zero status there is no record to edit: the controls and the save
                     // button are disabled.
-                    if (result.Status == 0)
+                    if (result.Status == Constant.ServiceResultStatus.Success)
                     {
                         _data = result.Data.Tables[0];
                         DataRow dr = _data.Rows[0];
@@ -119,7 +119,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
                     {
                         return PAMModuleProxy.Service.AddAdminEXA(entity);
                     });
-                    if (result.Status == 0)
+                    if (result.Status == Constant.ServiceResultStatus.Success)
                     {
                         DKMessageBox.ShowDialog(this, DKMessageCode.Success);
                     }
@@ -146,7 +146,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
                     {
                         return PAMModuleProxy.Service.EditAdminEXA(_data);
                     });
-                    if (result.Status == 0)
+                    if (result.Status == Constant.ServiceResultStatus.Success)
                     {
                         DKMessageBox.ShowDialog(this, DKMessageCode.Success);
                     }
@@ -206,7 +206,7 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
         /// <returns>考核类别信息集</returns>
         public DataTable DataDictionaryInfo()
         {
-            return (DataTable)this.DoAsync(() =>
+            return this.DoAsync(() =>
             {
                 return CommonModuleProxy.Service.GetDataDictionaryByType(Constant.ASE_ASE001);
             });

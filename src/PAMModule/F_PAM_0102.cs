@@ -128,7 +128,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 // disabled for good.
                 btnSearch.Enabled = true;
                 btnClearCondition.Enabled = true;
-                ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name.ToString(), this.Text, ex);
+                ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
@@ -197,7 +197,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             }
             catch (Exception ex)
             {
-                ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name.ToString(), this.Text, ex);
+                ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
@@ -229,7 +229,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             }
             catch (Exception ex)
             {
-                ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name.ToString(), this.Text, ex);
+                ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
     }

@@ -137,7 +137,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                             this.btnSave.Enabled = false;
                             return;
                         }
-                        else if (Convert.ToInt32(_result) > 0)
+                        else if (_result > 0)
                         {
                             e.Cancel = true;
                             MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "工价分类", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -147,7 +147,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                             _dtSource.AcceptChanges();
                             return;
                         }
-                        else if (Convert.ToInt32(_result) == -3)
+                        else if (_result == -3)
                         {
                             e.Cancel = true;
                             MessageBox.Show(string.Format(Messages.MSG_CMN_W006, "工价分类名称"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -536,8 +536,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 DataTable _dt = dgvWagesType.DataSource as DataTable;
                 // The whole bound table is passed to the server, including hidden inactive rows,
                 // and the integer result code is returned unchanged.
-                int flag = PAMModuleProxy.Service.SavetJobsData(_dt);
-                return flag;
+                return PAMModuleProxy.Service.SavetJobsData(_dt);
             }
             catch (Exception ex)
             {

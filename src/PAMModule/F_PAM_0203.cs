@@ -552,7 +552,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.WagesTypeID,
             this.WagesTypeName});
             this.dgvPayPlan.ColumnTreeView = null;
-            this.dgvPayPlan.ContextMenuVisible = ((C_DataGridView.ContextMenuVisibleFlags)(3));
+            this.dgvPayPlan.ContextMenuVisible = C_DataGridView.ContextMenuVisibleFlags.All;
             dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = SystemColors.Window;
             dataGridViewCellStyle3.Font = new Font("宋体", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
@@ -638,7 +638,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             this.GoodsName,
             this.WagesTypeID1});
             this.dgvGoods.ColumnTreeView = null;
-            this.dgvGoods.ContextMenuVisible = ((C_DataGridView.ContextMenuVisibleFlags)(3));
+            this.dgvGoods.ContextMenuVisible = C_DataGridView.ContextMenuVisibleFlags.All;
             dataGridViewCellStyle7.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = SystemColors.Window;
             dataGridViewCellStyle7.Font = new Font("宋体", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));

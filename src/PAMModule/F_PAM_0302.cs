@@ -648,7 +648,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                             // Bands are matched to their wage row by RowIndexFlag and not by
                             // WagesTypeID, because the flag is the only key the master table
                             // stores.
-                            DataRow[] dr = DtRightDataSource.Select("RowIndexFlag="+DtWages.Rows[i]["RowIndexFlag".ToString()]);
+                            DataRow[] dr = DtRightDataSource.Select("RowIndexFlag="+DtWages.Rows[i]["RowIndexFlag"]);
                             foreach (DataRow d in dr)
                             {
                                 QualityWagesEntity q = new QualityWagesEntity();
@@ -830,7 +830,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     }
                     DataView dsd = this.DtRightDataSource.DefaultView;
                     // The first wage row has flag 0, so its bands are shown first.
-                    dsd.RowFilter = "RowIndexFlag=" + 0;
+                    dsd.RowFilter = "RowIndexFlag=0";
   
                     this.dgvQualityWages.DataSource = dsd.ToTable();
                     this.dgvWages.DataSource = this.DtLeftDataSource;

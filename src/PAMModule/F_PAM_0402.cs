@@ -403,7 +403,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             try
             {
                 // A name is required. Its length is limited to 20 by the text box.
-                if (string.IsNullOrEmpty(txtPayPlanName.Text.ToString())) 
+                if (string.IsNullOrEmpty(txtPayPlanName.Text)) 
                 {
                     MessageBox.Show("策略名称不能为空", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -455,7 +455,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                             List<QualityReward> listQuali = new List<QualityReward>();
                             // Gathers this category's thresholds through its RowIndexFlag, not
                             // through WagesTypeID.
-                            DataRow[] rows = DtRightDataSource.Select("RowIndexFlag=" + dtLeft.Rows[i]["RowIndexFlag".ToString()] + "");                            
+                            DataRow[] rows = DtRightDataSource.Select("RowIndexFlag=" + dtLeft.Rows[i]["RowIndexFlag"]);                            
                             foreach (DataRow row in rows)
                             {
                                 QualityReward qualReward = new QualityReward();
@@ -547,7 +547,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                             this.DtLeftDataSource.Rows.Add(rowLeft);
                             if (ds != null && ds.Tables[2].Rows.Count > 0)
                             {
-                                DataRow[] rows = ds.Tables[2].Select("WagesTypeID=" +ds.Tables[1].Rows[i]["WagesTypeID"]+"");
+                                DataRow[] rows = ds.Tables[2].Select("WagesTypeID=" +ds.Tables[1].Rows[i]["WagesTypeID"]);
                                 if (rows.Length!=0)                              
                                 {                                    
                                     foreach (DataRow row in rows)

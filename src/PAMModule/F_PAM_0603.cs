@@ -16,7 +16,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule {
 
         private static F_PAM_0603 _instance = null;
 
-        private int _selectedRow = ( -1 );
+        private int _selectedRow = -1;
 
         #endregion
 
