@@ -8,7 +8,7 @@ using Xunit;
 namespace Brisalin.IBOSS.PRD.Tests
 {
     /// <summary>
-    /// J10（按员工）、J11：员工选择、行政奖惩的新建与编辑
+    /// 员工选择、行政奖惩的新建与编辑
     /// </summary>
     public class AdminEXAEditTests
     {

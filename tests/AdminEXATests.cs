@@ -9,7 +9,7 @@ using Xunit;
 namespace Brisalin.IBOSS.PRD.Tests
 {
     /// <summary>
-    /// J10、J12：行政奖惩的查询与停用
+    /// 行政奖惩的查询与停用
     /// </summary>
     public class AdminEXATests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Brisalin.IBOSS.PRD.Tests
 {
     /// <summary>
-    /// J2、J4：工资方案关联工种，工价分类关联产品
+    /// 工资方案关联工种，工价分类关联产品
     /// </summary>
     public class LinkTests
     {

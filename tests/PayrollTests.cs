@@ -9,7 +9,7 @@ using Xunit;
 namespace Brisalin.IBOSS.PRD.Tests
 {
     /// <summary>
-    /// J9：工资调整
+    /// 工资调整
     /// </summary>
     public class PayrollTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Brisalin.IBOSS.PRD.Tests
 {
     /// <summary>
-    /// J8：质量奖励策略的新建
+    /// 质量奖励策略的新建
     /// </summary>
     public class QualityRewardTests
     {

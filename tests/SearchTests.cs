@@ -8,7 +8,7 @@ using Xunit;
 namespace Brisalin.IBOSS.PRD.Tests
 {
     /// <summary>
-    /// J1、J3、J6：列表画面的查询
+    /// 列表画面的查询
     /// </summary>
     public class SearchTests
     {

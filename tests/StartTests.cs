@@ -9,7 +9,7 @@ using Xunit;
 namespace Brisalin.IBOSS.PRD.Tests
 {
     /// <summary>
-    /// J0：启动、登录，主窗口菜单打开每个画面
+    /// 启动、登录，主窗口菜单打开每个画面
     /// </summary>
     public class StartTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Brisalin.IBOSS.PRD.Tests
 {
     /// <summary>
-    /// J7：计件工资策略的新建与编辑
+    /// 计件工资策略的新建与编辑
     /// </summary>
     public class StrategyTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Brisalin.IBOSS.PRD.Tests
 {
     /// <summary>
-    /// J5：工价分类的维护
+    /// 工价分类的维护
     /// </summary>
     public class WagesTypeTests
     {
