@@ -181,8 +181,8 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
                         DKMessageBox.ShowDialog(this, DKMessageCode.Information, "数据不是待审批状态");
                         return;
                     }
-                    int SettlementFlag = Convert.ToInt32(this.dgvStaff.CurrentRow.Cells["SettlementFlag"].Value);//结算标识
-                    if (SettlementFlag != 0)
+                    int settlementFlag = Convert.ToInt32(this.dgvStaff.CurrentRow.Cells["SettlementFlag"].Value);//结算标识
+                    if (settlementFlag != 0)
                     {
                         DKMessageBox.ShowDialog(this, DKMessageCode.Information, "已经结算不能停用");
                         return;
@@ -216,8 +216,8 @@ namespace Brisalin.IBOSS.PRD.Client.HRModule
                     return;
                 }
 
-                int SettlementFlag = Convert.ToInt32(this.dgvStaff.CurrentRow.Cells["SettlementFlag"].Value);//结算标识
-                if (SettlementFlag != 0)
+                int settlementFlag = Convert.ToInt32(this.dgvStaff.CurrentRow.Cells["SettlementFlag"].Value);//结算标识
+                if (settlementFlag != 0)
                 {
                     DKMessageBox.ShowDialog(this, DKMessageCode.Information, "已经结算不能停用");
                     return;

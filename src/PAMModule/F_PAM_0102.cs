@@ -216,9 +216,9 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 {
                     // PayPlanID comes from a hidden column; a null cell converts to 0, the same id
                     // the new-mode dialog is given.
-                    int PayPlanID = Convert.ToInt32(dr.Cells["PayPlanID"].Value);
+                    int payPlanID = Convert.ToInt32(dr.Cells["PayPlanID"].Value);
                     //画面跳转设置
-                    F_PAM_0103 FormEdit = new F_PAM_0103(Constant.FormMode.Edit,PayPlanID);
+                    F_PAM_0103 FormEdit = new F_PAM_0103(Constant.FormMode.Edit,payPlanID);
                     DialogResult result = FormEdit.ShowDialog();
                     FormEdit.Dispose();
                     if (result == System.Windows.Forms.DialogResult.OK)

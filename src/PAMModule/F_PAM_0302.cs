@@ -551,37 +551,37 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     return;
                 }
 
-                PieceworkEntity PieceworkEntity = new PieceworkEntity();
+                PieceworkEntity pieceworkEntity = new PieceworkEntity();
                 //实体id
-                PieceworkEntity.PieceTacticsID = _PieceTacticsID;
+                pieceworkEntity.PieceTacticsID = _PieceTacticsID;
                 //工资方案             
                 if (this.cmbPayPlan.SelectedValue != null && this.cmbPayPlan.SelectedValue.ToString() != "-1")
                 {
-                    PieceworkEntity.PayPlanID = Convert.ToInt32(this.cmbPayPlan.SelectedValue);
+                    pieceworkEntity.PayPlanID = Convert.ToInt32(this.cmbPayPlan.SelectedValue);
                 }
                 //计件类型                
-                PieceworkEntity.PieceType = Convert.ToInt32(this.cmbPieceType.SelectedValue);
+                pieceworkEntity.PieceType = Convert.ToInt32(this.cmbPieceType.SelectedValue);
                 //策略名称
-                PieceworkEntity.PayPlanName = this.txtPayPlanName.Text.Trim();
+                pieceworkEntity.PayPlanName = this.txtPayPlanName.Text.Trim();
                 //质量基数工序
-                PieceworkEntity.QualityBaseProcedureIDS = this.dkQualityBaseProcedure.ProcedureIDS;
+                pieceworkEntity.QualityBaseProcedureIDS = this.dkQualityBaseProcedure.ProcedureIDS;
                 //损坯系数
-                PieceworkEntity.DamageCoefficient = this.txtDamageCoefficient.Text.Trim() == "" ? 1 : Convert.ToDecimal( this.txtDamageCoefficient.Text.Trim());
+                pieceworkEntity.DamageCoefficient = this.txtDamageCoefficient.Text.Trim() == "" ? 1 : Convert.ToDecimal( this.txtDamageCoefficient.Text.Trim());
                 //次品系数
-                PieceworkEntity.UnqualifiedCoefficient = this.txtUnqualifiedCoefficient.Text.Trim() == "" ? 1 : Convert.ToDecimal(this.txtUnqualifiedCoefficient.Text.Trim());
+                pieceworkEntity.UnqualifiedCoefficient = this.txtUnqualifiedCoefficient.Text.Trim() == "" ? 1 : Convert.ToDecimal(this.txtUnqualifiedCoefficient.Text.Trim());
                 // 副品系数
-                PieceworkEntity.QualifiedCoefficient = this.txtQualifiedCoefficient.Text.Trim() == "" ? 1 : Convert.ToDecimal(this.txtQualifiedCoefficient.Text.Trim());
+                pieceworkEntity.QualifiedCoefficient = this.txtQualifiedCoefficient.Text.Trim() == "" ? 1 : Convert.ToDecimal(this.txtQualifiedCoefficient.Text.Trim());
                 //损坯计算标识               
-                PieceworkEntity.DamageFlag = this.chkDamageFlag.Checked ? "1" : "0";
+                pieceworkEntity.DamageFlag = this.chkDamageFlag.Checked ? "1" : "0";
                 // 次品计算标识               
-                PieceworkEntity.UnqualifiedFlag = this.chkUnqualifiedFlag.Checked ? "1" : "0";
+                pieceworkEntity.UnqualifiedFlag = this.chkUnqualifiedFlag.Checked ? "1" : "0";
                 // 副品计算标识               
-                PieceworkEntity.QualifiedFlag = this.chkQualifiedFlag.Checked ? "1" : "0";
+                pieceworkEntity.QualifiedFlag = this.chkQualifiedFlag.Checked ? "1" : "0";
                 //计件工序
-                PieceworkEntity.PieceProcedureIDS = this.dkPieceProcedure.ProcedureIDS;
+                pieceworkEntity.PieceProcedureIDS = this.dkPieceProcedure.ProcedureIDS;
              
                 //计件系数
-                PieceworkEntity.PieceCoefficient = this.txtPieceCoefficient.Text.Trim() == "" ? 1 : Convert.ToDecimal(this.txtPieceCoefficient.Text.Trim());
+                pieceworkEntity.PieceCoefficient = this.txtPieceCoefficient.Text.Trim() == "" ? 1 : Convert.ToDecimal(this.txtPieceCoefficient.Text.Trim());
 
 
 
@@ -623,7 +623,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
 
                 if (DtWages != null && DtWages.Rows.Count > 0)
                 {
-                    List<WagesEntity> WagesEntity = new List<WagesEntity>();
+                    List<WagesEntity> wagesList = new List<WagesEntity>();
                     for (int i = 0; i < DtWages.Rows.Count; i++)
                     {
                         WagesEntity wages = new WagesEntity();
@@ -667,13 +667,13 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                  
                         }
 
-                        WagesEntity.Add(wages);
+                        wagesList.Add(wages);
                     }
-                    PieceworkEntity.wagesentity = WagesEntity;
+                    pieceworkEntity.wagesentity = wagesList;
                 }
 
                 #endregion
-                int num = (int)this.DoAsync(new BaseAsyncMethod(() => { return PAMModuleProxy.Service.SavePiecework(PieceworkEntity); }));
+                int num = (int)this.DoAsync(new BaseAsyncMethod(() => { return PAMModuleProxy.Service.SavePiecework(pieceworkEntity); }));
                 // The service returns 0 or more on success. Negative codes are conflicts: -1 means
                 // the pay plan already belongs to another piece-rate strategy, -2 means a wage
                 // category is used twice in the pay plan, and -3 means the quality bands overlap.

@@ -259,7 +259,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         }
         #endregion
 
-        #region Gird
+        #region Grid
         private void dgvQualityWages_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
            
