@@ -164,16 +164,8 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                     return;
                 }
                 _JobsCodeValue = jobsCode;
-                string jobsID = dr.Cells["JobsID"].Value + "";
-                if (jobsID != "")
-                {
-                    // 原来的关联删除
-                    DataRow[] drss = dtAllData.Select(string.Format("PayPlanID={0} and JobsID={1}", _currentPayPlanID, jobsID));
-                    if (drss.Length > 0)
-                    {
-                        drss[0].Delete();
-                    }
-                }
+                // 原来的关联删除
+                DeleteJobsLink(dr.Cells["JobsID"].Value + "");
                 DataRow[] jobs = _dtJobs.Select(string.Format("JobsCode='{0}'", jobsCode.Replace("'", "''")));
                 if (jobs.Length == 0)
                 {
@@ -203,7 +195,14 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
         /// </summary>
         private void dgvJobs_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
-            string jobsID = e.Row.Cells["JobsID"].Value + "";
+            DeleteJobsLink(e.Row.Cells["JobsID"].Value + "");
+        }
+
+        /// <summary>
+        /// 删除当前工资方案与该工种的关联（工种ID为空时没有关联）
+        /// </summary>
+        private void DeleteJobsLink(string jobsID)
+        {
             if (jobsID != "")
             {
                 DataRow[] drr = dtAllData.Select(string.Format("PayPlanID={0} and JobsID={1}", _currentPayPlanID, jobsID));
