@@ -374,15 +374,11 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 if (this.dgvWages.CurrentCell != null)
                 {
                     // When every band shown was deleted, the merge-back below is skipped, so the
-                    // stored bands of the wage row shown are deleted here; the default view still
-                    // carries the filter that built the grid's copy.
+                    // stored bands of the wage row shown are deleted here.
                     DataTable DtShown = this.dgvQualityWages.DataSource as DataTable;
                     if (DtShown != null && DtShown.Rows.Count == 0)
                     {
-                        foreach (DataRow d in DtRightDataSource.Select(DtRightDataSource.DefaultView.RowFilter))
-                        {
-                            d.Delete();
-                        }
+                        DeleteStoredBandsShown();
                     }
                     if (dgvWages.Rows[this.dgvWages.CurrentCell.RowIndex].Cells["RowIndexFlag"].Value.ToString() != string.Empty)
                     {
@@ -615,10 +611,7 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
                 else if (DtRight != null)
                 {
                     // Every band shown was deleted: the stored bands of the wage row shown go too.
-                    foreach (DataRow d in DtRightDataSource.Select(DtRightDataSource.DefaultView.RowFilter))
-                    {
-                        d.Delete();
-                    }
+                    DeleteStoredBandsShown();
                 }
 
                 if (DtWages != null && DtWages.Rows.Count > 0)
@@ -708,6 +701,18 @@ namespace Brisalin.IBOSS.PRD.Client.PAMModule
             {
                 ExceptionManager.HandleEventException(this.ToString(),
                     MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// Deletes the stored bands of the wage row shown; the default view still carries the
+        /// filter that built the lower grid's copy.
+        /// </summary>
+        private void DeleteStoredBandsShown()
+        {
+            foreach (DataRow d in DtRightDataSource.Select(DtRightDataSource.DefaultView.RowFilter))
+            {
+                d.Delete();
             }
         }
 
